@@ -1,0 +1,79 @@
+using MudBlazor;
+using LannoZo.Mobile.Constants;
+
+namespace LannoZo.Mobile.Components.Components
+{
+    /// <summary>
+    /// Dialog shell with a title, free content and up to two optional action buttons.
+    /// </summary>
+    public class DialogPageComponent : DialogPageComponentRazor
+    {
+        protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
+        {
+            // Sequence numbers are fixed per position; keep them unique and stable, or Blazor's
+            // diffing mismatches elements between renders.
+            __builder.OpenComponent<global::MudBlazor.MudDialog>(0);
+            __builder.AddAttribute(1, "TitleContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
+                __builder2.OpenComponent<global::MudBlazor.MudText>(2);
+                __builder2.AddComponentParameter(3, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>((global::MudBlazor.Typo)12));
+                __builder2.AddAttribute(4, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3) => {
+                    __builder3.AddContent(5, Title);
+                }
+                ));
+                __builder2.CloseComponent();
+            }
+            ));
+            __builder.AddAttribute(6, "DialogContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
+                __builder2.AddContent(7, Content);
+            }
+            ));
+            __builder.AddAttribute(8, "DialogActions", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
+                // A button appears only when its callback has a delegate, so an unset callback
+                // hides the button entirely rather than rendering a dead one.
+                if (LeftButtonOnClick.HasDelegate)
+                {
+                    __builder2.OpenComponent<global::MudBlazor.MudButton>(9);
+                    __builder2.AddComponentParameter(10, "Variant", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Variant>((global::MudBlazor.Variant)1));
+                    __builder2.AddComponentParameter(11, "StartIcon", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(LeftButtonIcon));
+                    __builder2.AddComponentParameter(12, "Color", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Color>(LeftButtonColor));
+                    // Clicks go through LeftButtonClick on the base class, not straight to
+                    // LeftButtonOnClick.
+                    __builder2.AddComponentParameter(13, "OnClick", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.EventCallback<global::Microsoft.AspNetCore.Components.Web.MouseEventArgs>>(global::Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.MouseEventArgs>((object)this, (global::System.Func<global::System.Threading.Tasks.Task>)(() => this.LeftButtonClick())
+                    )
+                    )
+                    );
+                    __builder2.AddAttribute(14, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3) => {
+                        __builder3.AddContent(15, LeftButtonText);
+                    }
+                    ));
+                    __builder2.CloseComponent();
+                }
+                // The spacer sits inside this branch, so with only a right button it is still
+                // pushed to the far edge; with only a left button nothing pushes it right.
+                if (RightButtonOnClick.HasDelegate)
+                {
+                    __builder2.OpenComponent<global::MudBlazor.MudSpacer>(16);
+                    __builder2.CloseComponent();
+                    __builder2.AddMarkupContent(17, "\n            ");
+                    __builder2.OpenComponent<global::MudBlazor.MudButton>(18);
+                    __builder2.AddComponentParameter(19, "Variant", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Variant>((global::MudBlazor.Variant)1));
+                    __builder2.AddComponentParameter(20, "StartIcon", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(RightButtonIcon));
+                    __builder2.AddComponentParameter(21, "Color", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Color>(RightButtonColor));
+                    // Clicks go through RightButtonClick on the base class, not straight to
+                    // RightButtonOnClick.
+                    __builder2.AddComponentParameter(22, "OnClick", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.EventCallback<global::Microsoft.AspNetCore.Components.Web.MouseEventArgs>>(global::Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.MouseEventArgs>((object)this, (global::System.Func<global::System.Threading.Tasks.Task>)(() => this.RightButtonClick())
+                    )
+                    )
+                    );
+                    __builder2.AddAttribute(23, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3) => {
+                        __builder3.AddContent(24, RightButtonText);
+                    }
+                    ));
+                    __builder2.CloseComponent();
+                }
+            }
+            ));
+            __builder.CloseComponent();
+        }
+    }
+}
