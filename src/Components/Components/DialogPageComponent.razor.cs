@@ -1,5 +1,4 @@
 using MudBlazor;
-using LannoZo.Mobile.Constants;
 
 namespace LannoZo.Mobile.Components.Components
 {

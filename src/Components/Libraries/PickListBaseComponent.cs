@@ -1,6 +1,5 @@
 using DevExpress.Blazor;
 using LannoZo.Core.Responses;
-using LannoZo.Mobile.Extensions;
 using LannoZo.Mobile.Models.PickLists;
 using LannoZo.Mobile.Services;
 using LannoZo.Mobile.Services.Abstracts;

@@ -1,11 +1,4 @@
-using LannoZo.Core.v1.Clients.Interfaces;
 using LannoZo.Mobile.Components.Components;
-using LannoZo.Mobile.Libs.Libs.Exceptions;
-using LannoZo.Mobile.Libs.Libs.Navigation;
-using LannoZo.Mobile.Libs.Models.Enums;
-using LannoZo.Mobile.Libs.Models.Responses;
-using LannoZo.Mobile.Libs.UI.Models.Buttons;
-using LannoZo.Mobile.Services.Interfaces;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.Extensions.Configuration;

@@ -2,7 +2,6 @@ using LannoZo.Mobile.Components.Components;
 using LannoZo.Mobile.Components.Libraries;
 using LannoZo.Mobile.Models.Products;
 using LannoZo.Mobile.Services.Abstracts;
-using LannoZo.Mobile.Services.Concretes;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;

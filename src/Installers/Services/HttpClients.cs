@@ -32,7 +32,7 @@ public class HttpClients : IServiceInstaller
         // through the breaker, and every attempt is logged.
         builder.Services.AddHttpClient("UI", client =>
         {
-            client.BaseAddress = new Uri("https://app.example");
+            client.BaseAddress = new Uri(builder.Configuration["Api:UI"] ?? "https://app.example");
             client.DefaultRequestHeaders.Add("Accept", "application/json");
         })
         .AddHttpMessageHandler<AuthorizationHeaderHandler>()
@@ -44,7 +44,7 @@ public class HttpClients : IServiceInstaller
 
         builder.Services.AddHttpClient("Identity", client =>
         {
-            client.BaseAddress = new Uri("https://id.example");
+            client.BaseAddress = new Uri(builder.Configuration["Api:Identity"] ?? "https://id.example");
             client.DefaultRequestHeaders.Add("Accept", "application/json");
         })
         .AddHttpMessageHandler<AuthorizationHeaderHandler>()
@@ -58,7 +58,7 @@ public class HttpClients : IServiceInstaller
         // replacing its last segment.
         builder.Services.AddHttpClient("MobileApi", client =>
         {
-            client.BaseAddress = new Uri("https://mapi.example/");
+            client.BaseAddress = new Uri(builder.Configuration["Api:MobileApi"] ?? "https://mapi.example/");
             client.DefaultRequestHeaders.Add("Accept", "application/json");
         })
             .AddHttpMessageHandler<AuthorizationHeaderHandler>()

@@ -18,6 +18,7 @@ public class Services : IServiceInstaller
     {
         builder.Services.AddTransient<AuthorizationHeaderHandler>();
         builder.Services.AddScoped<UserInfo>();
+        builder.Services.AddSingleton<DarkModeService>();
         builder.Services.AddScoped<ISecureStorageService, SecureStorageService>();
         builder.Services.AddScoped<DialogService>();
         // Scoped registration means each scope gets its own provider and UserInfo.

@@ -6,7 +6,6 @@ using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.Extensions.Localization;
 using MudBlazor;
 using LannoZo.Core.Responses;
-using LannoZo.Mobile.Constants;
 using LannoZo.Mobile.Models.Identity;
 
 namespace LannoZo.Mobile.Services.Abstracts

@@ -1,5 +1,4 @@
 using LannoZo.Core.Responses;
-using LannoZo.Mobile.Constants;
 using LannoZo.Mobile.Models.PickLists;
 using System.Net.Http;
 using System.Net.Http.Json;

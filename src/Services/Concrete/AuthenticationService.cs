@@ -9,6 +9,14 @@ namespace LannoZo.Mobile.Services.Concrete;
 public class AuthenticationService : BaseApiService, IAuthenticationService
 {
     private readonly AuthenticationStateProvider _authenticationStateProvider;
+    private readonly ISecureStorageService _storage;
+
+    public AuthenticationService(IHttpClientFactory client, AuthenticationStateProvider authenticationStateProvider, ISecureStorageService storage)
+        : base(client.CreateClient("Identity"))
+    {
+        _authenticationStateProvider = authenticationStateProvider;
+        _storage = storage;
+    }
 
     public async Task<Response<LoginResponse>> LoginAsync(LoginDto request, CancellationToken cancellationToken = default)
     {
@@ -44,4 +52,21 @@ public class AuthenticationService : BaseApiService, IAuthenticationService
 
         return response;
     }
+
+    public async Task<Response<ForgetPasswordResponse>> ForgetPasswordAsync(ForgetPasswordDto request, CancellationToken cancellationToken = default)
+        => await PostAsync<ForgetPasswordResponse>("api/Auth/ForgetPassword", request, cancellationToken);
+
+    public async Task<Response> ResetPasswordAsync(ResetPasswordDto request, CancellationToken cancellationToken = default)
+        => await PostAsync("api/Auth/ResetPassword", request, cancellationToken);
+
+    public async Task<Response> LogoutAsync(CancellationToken cancellationToken = default)
+    {
+        var token = await _storage.GetAsync<TokenResponse>("Token");
+        var response = await PostAsync("api/Auth/Logout", new { token?.RefreshToken }, cancellationToken);
+        await ((MauiAuthStateProvider)_authenticationStateProvider).NotifyUserLogoutAsync();
+        return response;
+    }
+
+    public async Task<string> GetAccessTokenAsync(CancellationToken cancellationToken = default)
+        => (await _storage.GetAsync<TokenResponse>("Token"))?.AccessToken ?? string.Empty;
 }

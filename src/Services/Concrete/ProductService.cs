@@ -1,7 +1,6 @@
 using LannoZo.Core.Responses;
 using LannoZo.Mobile.Helpers;
 using LannoZo.Mobile.Models.Products;
-using LannoZo.Mobile.ResponseDto;
 using LannoZo.Mobile.Services.Abstracts;
 
 namespace LannoZo.Mobile.Services.Concrete;

@@ -1,4 +1,3 @@
-using LannoZo.Core.Models;
 using LannoZo.Mobile.Components.Layout;
 using LannoZo.Mobile.Components.Libraries;
 using LannoZo.Mobile.Helpers;

@@ -1,4 +1,3 @@
-using LannoZo.Applications.Business.Feature.Warehouse.Queries.Home.WarehouseHome;
 using LannoZo.Mobile.Components.Components;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;

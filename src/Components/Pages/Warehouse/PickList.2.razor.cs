@@ -1,9 +1,7 @@
 using System.Linq;
 using DevExpress.Blazor;
-using LannoZo.Core.Services.Abstracts;
 using LannoZo.Mobile.Components.Components;
 using LannoZo.Mobile.Components.Libraries;
-using LannoZo.Mobile.Components.Pages.Warehouse.Bases;
 using LannoZo.Mobile.Models.PickLists;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;

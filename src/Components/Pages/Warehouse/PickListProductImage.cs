@@ -2,7 +2,6 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using System.Reflection.Metadata;
 using MudBlazor;
-using MudExRazorClassLibrary1;
 using static MudBlazor.CategoryTypes;
 
 namespace LannoZo.Mobile.Components.Pages.Warehouse

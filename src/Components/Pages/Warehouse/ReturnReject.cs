@@ -7,7 +7,6 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
-using MudExRazorClassLibrary1;
 using Color = MudBlazor.Color;
 
 namespace LannoZo.Mobile.Components.Pages.Warehouse

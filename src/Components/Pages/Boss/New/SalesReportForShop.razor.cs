@@ -1,14 +1,8 @@
-using LannoZo.Mobile.Components.Pages.Services;
 using LannoZo.Mobile.Components.Libraries;
-using LannoZo.Mobile.Enums;
 using LannoZo.Mobile.Models.Reports;
-using LannoZo.Core.v1.Helpers;
-using LannoZo.Core.v1.Libraries.Language;
 using MudBlazor;
 using System.Net.Http.Json;
-using LannoZo.Mobile.Components.Pages.Base;
 using Microsoft.AspNetCore.Components;
-using LannoZo.Core.v1.Libraries.LocalStorage;
 using LannoZo.Mobile.Components.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using System.Linq.Expressions;

@@ -1,0 +1,9 @@
+namespace LannoZo.Mobile;
+
+public partial class MainPage : ContentPage
+{
+    public MainPage()
+    {
+        InitializeComponent();
+    }
+}
