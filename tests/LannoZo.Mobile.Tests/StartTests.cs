@@ -1,6 +1,5 @@
 using Bunit;
 using LannoZo.Mobile.Components;
-using Microsoft.AspNetCore.Components;
 using Xunit;
 
 namespace LannoZo.Mobile.Tests;
@@ -9,16 +8,13 @@ namespace LannoZo.Mobile.Tests;
 public class StartTests(AppFixture app)
 {
     [Fact]
-    public void WithoutStoredTokenRoutesEndsAtSignInForm()
+    public async Task WithoutStoredTokenRoutesEndsAtSignInForm()
     {
-        using var context = app.NewContext();
+        await using var context = app.NewContext();
         var cut = context.Render<Routes>();
 
-        cut.WaitForAssertion(() =>
-        {
-            Assert.EndsWith("/login", context.Services.GetRequiredService<NavigationManager>().Uri);
-            Assert.NotNull(cut.Find("input[type=email]"));
-            Assert.NotNull(cut.Find("input[type=password]"));
-        }, TimeSpan.FromSeconds(10));
+        cut.WaitForPath(context, "/login");
+        cut.WaitForElement("input[type=email]", AppExtensions.Wait);
+        Assert.NotNull(cut.Find("input[type=password]"));
     }
 }

@@ -5,12 +5,25 @@ using Microsoft.Extensions.Localization;
 using MudBlazor;
 using LannoZo.Mobile.Components.Layout;
 using LannoZo.Mobile.Components.Libraries;
+using LannoZo.Mobile.Models.Identity;
+using LannoZo.Mobile.Services.Abstracts;
 
 namespace LannoZo.Mobile.Components.Pages.Identity;
 
 public class ForgetPasswordRazor : BasePageComponent
 {
+    [Inject] public IAuthenticationService AuthenticationService { get; set; }
+
     protected string Email { get; set; } = string.Empty;
+
+    protected async Task SendAsync()
+    {
+        var response = await AuthenticationService.ForgetPasswordAsync(new ForgetPasswordDto { Email = Email }, CancellationTokenSource.Token);
+        if (response.Success)
+            Snackbar.Add(response.Data.Message, Severity.Success);
+        else
+            Snackbar.Add(response.Message, Severity.Error);
+    }
 }
 
 [Layout(typeof(AuthLayout))]
@@ -86,6 +99,7 @@ public class ForgetPassword : ForgetPasswordRazor
                         __builder5.AddComponentParameter(49, "Variant", (object) Variant.Filled);
                         __builder5.AddComponentParameter(50, "Size", (object) Size.Medium);
                         __builder5.AddComponentParameter(51, "Class", "fw-bold");
+                        __builder5.AddComponentParameter(51, "OnClick", EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, SendAsync));
                         __builder5.AddAttribute(52, "ChildContent", (RenderFragment) (__builder6 =>
                         {
                             __builder6.AddMarkupContent(53, "\n                    EPOSTA GÖNDERİN\n                ");
