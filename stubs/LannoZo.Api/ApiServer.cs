@@ -20,6 +20,7 @@ public static class ApiServer
 
         var app = builder.Build();
         app.MapIdentity(store);
+        app.MapImages();
         var api = app.MapGroup("").AddEndpointFilter(async (context, next) =>
             store.UserOf(context.HttpContext.Request) is null
                 ? Results.Json(new { message = "Oturum geçersiz." }, statusCode: StatusCodes.Status401Unauthorized)

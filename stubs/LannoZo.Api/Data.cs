@@ -6,6 +6,10 @@ namespace LannoZo.Api;
 public class Data
 {
     public List<User> Users { get; set; } = [];
+    public GeneralSettings GeneralSettings { get; set; } = new();
+    public List<string> Warehouses { get; set; } = [];
+    public List<Product> Products { get; set; } = [];
+    public List<Order> Orders { get; set; } = [];
 
     public static Data Load(string path) => JsonSerializer.Deserialize<Data>(File.ReadAllText(path), ApiServer.Json)!;
 }
@@ -21,4 +25,72 @@ public class User
     public int AccountType { get; set; }
     public bool TwoFactor { get; set; }
     public bool MasterAccount { get; set; }
+}
+
+public class GeneralSettings
+{
+    public int ColorAttributeId { get; set; }
+    public int SizeAttributeId { get; set; }
+}
+
+public class Product
+{
+    public Guid Id { get; set; }
+    public string Name { get; set; } = "";
+    public string? Category { get; set; }
+    public List<ProductItem> Items { get; set; } = [];
+}
+
+public class ProductItem
+{
+    public string Barcode { get; set; } = "";
+    public string Sku { get; set; } = "";
+    public decimal ListPrice { get; set; }
+    public decimal Price { get; set; }
+    public List<Variant> Variants { get; set; } = [];
+    public List<Image> Images { get; set; } = [];
+    public Dictionary<string, int> Stocks { get; set; } = [];
+}
+
+public class Variant
+{
+    public int AttributeId { get; set; }
+    public string AttributeName { get; set; } = "";
+    public int ValueId { get; set; }
+    public string Value { get; set; } = "";
+}
+
+public class Image
+{
+    public string Url { get; set; } = "";
+    public int Sort { get; set; }
+}
+
+/// <summary>
+/// One of today's orders; its stage moves from New to Picked when all its units are picked.
+/// </summary>
+public class Order
+{
+    public Guid Id { get; set; }
+    public string OrderNumber { get; set; } = "";
+    public string Marketplace { get; set; } = "";
+    public string Shop { get; set; } = "";
+    public string Company { get; set; } = "";
+    public int MinutesAgo { get; set; }
+    public string Stage { get; set; } = "New";
+    public Shipment Shipment { get; set; } = new();
+    public List<OrderLine> Lines { get; set; } = [];
+}
+
+public class Shipment
+{
+    public string Provider { get; set; } = "";
+    public string TrackingNumber { get; set; } = "";
+    public string Link { get; set; } = "";
+}
+
+public class OrderLine
+{
+    public string Barcode { get; set; } = "";
+    public int Quantity { get; set; }
 }

@@ -3,6 +3,8 @@ using LannoZo.Api;
 using LannoZo.Mobile.Components;
 using LannoZo.Mobile.Components.Libraries;
 using LannoZo.Mobile.Host;
+using LannoZo.Mobile.Services.Abstracts;
+using LannoZo.Mobile.Services.Concrete;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Authorization;
@@ -39,6 +41,17 @@ public sealed class AppFixture : IDisposable
         App = MauiProgram.CreateMauiApp();
     }
 
+    /// <summary>
+    /// Asks the stand-in API as the signed-in phone would, for the figures a page should show.
+    /// </summary>
+    public T Get<T>(string path)
+    {
+        using var client = new HttpClient { BaseAddress = new Uri(Api.Urls.First() + "/") };
+        var token = System.Text.Json.JsonDocument.Parse(SecureStorage.Default.GetAsync("Token").Result!).RootElement.GetProperty("AccessToken").GetString();
+        client.DefaultRequestHeaders.Authorization = new("Bearer", token);
+        return System.Net.Http.Json.HttpClientJsonExtensions.GetFromJsonAsync<T>(client, path).Result!;
+    }
+
     public IStringLocalizer<BaseComponent> Localizer => App.Services.GetRequiredService<IStringLocalizer<BaseComponent>>();
 
     /// <summary>
@@ -57,6 +70,10 @@ public sealed class AppFixture : IDisposable
         context.Services.AddSingleton(scope.GetRequiredService<AuthenticationStateProvider>());
         // MudBlazor's services need the renderer's navigation and JS runtime, which bunit owns.
         context.Services.AddMudServices();
+        // The app's services over MudBlazor's dialogs and the JS runtime (where bunit records the
+        // sounds played) are made beside those.
+        context.Services.AddScoped<DialogService>();
+        context.Services.AddScoped<ISoundService, SoundService>();
         return context;
     }
 
@@ -98,6 +115,22 @@ public static class AppExtensions
     /// </summary>
     public static void Act<T>(this IRenderedComponent<T> cut, Action action) where T : IComponent
         => cut.WaitForAssertion(action, Wait);
+
+    /// <summary>
+    /// Signs in and opens a page as the user would from the menu.
+    /// </summary>
+    public static IRenderedComponent<Routes> Open(this BunitContext context, string email, string password, string path)
+    {
+        var cut = context.SignIn(email, password);
+        cut.WaitForAssertion(() => Assert.DoesNotContain("/login", context.Uri()), Wait);
+        cut.WaitForState(() => !context.Uri().EndsWith("/") && !context.Uri().Contains("two-factor"), Wait);
+        context.Services.GetRequiredService<NavigationManager>().NavigateTo(path);
+        cut.WaitForPath(context, path);
+        return cut;
+    }
+
+    public static IEnumerable<string> PlayedSounds(this BunitContext context)
+        => context.JSInterop.Invocations["playSound"].Select(x => (string)x.Arguments[0]!);
 
     public static IStringLocalizer<BaseComponent> Localizer(this IRenderedComponent<Routes> cut)
         => cut.Services.GetRequiredService<IStringLocalizer<BaseComponent>>();

@@ -31,6 +31,7 @@ public class Services : IServiceInstaller
         builder.Services.AddScoped<IPickListService, PickListService>();
         builder.Services.AddScoped<IClaimService, ClaimService>();
         builder.Services.AddScoped<IReturnService, ReturnService>();
+        builder.Services.AddScoped<ISoundService, SoundService>();
 
     }
 }
