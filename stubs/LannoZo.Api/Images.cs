@@ -7,7 +7,7 @@ public static class Images
     /// The data names images by path; answers carry them as addresses on this server, with the
     /// "{size}" segment the app fills in.
     /// </summary>
-    public static string Address(HttpRequest request, string path) => $"{request.Scheme}://{request.Host}/images/{{size}}{path}";
+    public static string Address(HttpRequest request, string path, string size = "{size}") => $"{request.Scheme}://{request.Host}/images/{size}{path}";
 
     public static void MapImages(this IEndpointRouteBuilder app)
         => app.MapGet("images/{**path}", (string path) =>

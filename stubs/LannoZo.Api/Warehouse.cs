@@ -63,6 +63,25 @@ public static class Warehouse
                 }).ToList();
         });
 
+        api.MapGet("Products/GetProductByBarcode/{barcode}", (string barcode, HttpRequest request) =>
+        {
+            var product = store.Data.Products.FirstOrDefault(x => x.Items.Any(i => i.Barcode == barcode));
+            return new
+            {
+                productName = product?.Name ?? "",
+                products = (product?.Items ?? []).Select(item => new
+                {
+                    item.Barcode,
+                    quantity = item.Stocks.Values.Sum(),
+                    item.ListPrice,
+                    item.Price,
+                    variants = item.Variants.Select(v => new { v.AttributeId, v.AttributeName, v.ValueId, attributeValue = v.Value }),
+                    images = item.Images.Select(i => new { thumbnail = Images.Address(request, i.Url, "0/200/"), i.Sort }),
+                    warehouses = item.Stocks.Select(s => new { warehouseName = s.Key, quantity = s.Value })
+                })
+            };
+        });
+
         api.MapPut("PickLists/{id:guid}/Picked", (Guid id) =>
         {
             lock (store.Gate)

@@ -1,0 +1,81 @@
+using Bunit;
+using LannoZo.Mobile.Components.Components;
+using LannoZo.Mobile.Models.Products;
+using MudBlazor;
+using Xunit;
+
+namespace LannoZo.Mobile.Tests;
+
+[Collection(nameof(AppCollection))]
+public class ProductSearchTests(AppFixture app)
+{
+    private const string Barcode = "8680000000011";
+
+    private static void Search(IRenderedComponent<Components.Routes> cut, string barcode)
+        => cut.Act(() => cut.FindComponent<BarcodeSearch>().Find("input").Change(barcode));
+
+    private static string Chip(IRenderedComponent<Components.Routes> cut, string value)
+        => cut.FindComponents<MudChip<string>>().Single(x => x.Markup.Contains(value)).Instance.Class!;
+
+    /// <summary>
+    /// The grid's rows as barcode and size, and its stock cells in column order.
+    /// </summary>
+    private static List<string> Rows(IRenderedComponent<Components.Routes> cut)
+        => cut.FindAll(".dxbl-grid-table tbody tr").Select(r => string.Join(" ", r.QuerySelectorAll("td").Select(c => c.TextContent.Trim()))).ToList();
+
+    [Fact]
+    public async Task KnownBarcodeShowsProductFirstColourItemsAndStock()
+    {
+        await using var context = app.NewContext();
+        var cut = context.Open("depo@lannozo.test", "Depo123!", "/product-search");
+        var product = app.Get<ProductByBarcodeDto>("Products/GetProductByBarcode/" + Barcode);
+        var black = product.Products.Where(x => x.Variants.Any(v => v.AttributeValue == "Siyah")).ToList();
+
+        Search(cut, Barcode);
+
+        cut.WaitForAssertion(() => Assert.Contains(product.ProductName, cut.Markup), AppExtensions.Wait);
+        Assert.Equal(["success"], context.PlayedSounds());
+        Assert.Equal(black.Sum(x => x.Quantity).ToString(), cut.Find(".mud-avatar").TextContent.Trim());
+        Assert.Equal("badge badge-warning", Chip(cut, "Siyah"));
+        Assert.Equal("badge badge-light-warning", Chip(cut, "Beyaz"));
+        Assert.Equal(["Barkod", "Beden", "Adet", "Merkez Depo", "Ankara Depo", "Liste Fiyatı", "Fiyat"], cut.FindAll(".dxbl-grid-table th").Select(x => x.TextContent));
+        var rows = cut.FindAll(".dxbl-grid-table tbody tr");
+        Assert.Equal(["8680000000011", "8680000000012"], rows.Select(x => x.QuerySelector("td")!.TextContent));
+        Assert.Equal(["S", "M"], rows.Select(x => x.QuerySelectorAll("td")[1].TextContent));
+        Assert.Equal(["12", "3"], rows[0].QuerySelectorAll("td").Skip(3).Take(2).Select(x => x.TextContent));
+        Assert.Equal("0", rows[1].QuerySelectorAll("td")[4].QuerySelector(".badge-light-danger")!.TextContent);
+    }
+
+    [Fact]
+    public async Task ChoosingAnotherColourShowsItsItemsAndImagesInOrder()
+    {
+        await using var context = app.NewContext();
+        var cut = context.Open("depo@lannozo.test", "Depo123!", "/product-search");
+        Search(cut, Barcode);
+        cut.WaitForAssertion(() => Assert.Equal("badge badge-warning", Chip(cut, "Siyah")), AppExtensions.Wait);
+
+        cut.Act(() => cut.FindAll(".mud-chip").Single(x => x.TextContent.Contains("Beyaz")).Click());
+
+        cut.WaitForAssertion(() => Assert.Equal("badge badge-warning", Chip(cut, "Beyaz")), AppExtensions.Wait);
+        Assert.Equal(["8680000000021", "8680000000022"], cut.FindAll(".dxbl-grid-table tbody tr").Select(x => x.QuerySelector("td")!.TextContent));
+        // Three shared images; the carousel shows the first by sort order, not by data order.
+        Assert.Equal(3, cut.FindComponents<MudCarouselItem>().Count);
+        Assert.Equal("tisort-beyaz-on.svg", Path.GetFileName(cut.Find(".mud-carousel img").GetAttribute("src")));
+    }
+
+    [Fact]
+    public async Task UnknownBarcodeShowsNotFoundPlaysErrorAndEmptyBarcodeClears()
+    {
+        await using var context = app.NewContext();
+        var cut = context.Open("depo@lannozo.test", "Depo123!", "/product-search");
+
+        Search(cut, "0000000000000");
+        cut.WaitForAssertion(() => Assert.Contains("Ürün bulunamadı", cut.Markup), AppExtensions.Wait);
+        Assert.Equal(["error"], context.PlayedSounds());
+
+        Search(cut, Barcode);
+        cut.WaitForAssertion(() => Assert.NotEmpty(cut.FindAll(".dxbl-grid-table tbody tr")), AppExtensions.Wait);
+        Search(cut, "");
+        cut.WaitForAssertion(() => Assert.Empty(cut.FindAll(".dxbl-grid-table, .mud-chip, .mud-carousel")), AppExtensions.Wait);
+    }
+}
