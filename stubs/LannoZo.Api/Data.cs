@@ -10,6 +10,8 @@ public class Data
     public List<string> Warehouses { get; set; } = [];
     public List<Product> Products { get; set; } = [];
     public List<Order> Orders { get; set; } = [];
+    public List<Claim> Claims { get; set; } = [];
+    public Dictionary<string, List<Reason>> ClaimIssueReasons { get; set; } = [];
 
     public static Data Load(string path) => JsonSerializer.Deserialize<Data>(File.ReadAllText(path), ApiServer.Json)!;
 }
@@ -93,4 +95,38 @@ public class OrderLine
 {
     public string Barcode { get; set; } = "";
     public int Quantity { get; set; }
+}
+
+public class Claim
+{
+    public string TrackingNumber { get; set; } = "";
+    public string OrderNumber { get; set; } = "";
+    public string Shop { get; set; } = "";
+    public string Platform { get; set; } = "";
+    public int OrderType { get; set; }
+    public int DaysAgo { get; set; }
+    public int Type { get; set; }
+    public string CustomerName { get; set; } = "";
+    public ClaimStatus Status { get; set; } = new();
+    public List<ClaimItem> Items { get; set; } = [];
+}
+
+public class ClaimStatus
+{
+    public string Description { get; set; } = "";
+    public string HexCode { get; set; } = "";
+}
+
+public class ClaimItem
+{
+    public Guid Id { get; set; }
+    public string Barcode { get; set; } = "";
+    public int Quantity { get; set; }
+    public string Reason { get; set; } = "";
+}
+
+public class Reason
+{
+    public string Id { get; set; } = "";
+    public string Description { get; set; } = "";
 }

@@ -6,5 +6,6 @@ public static class MobileApi
     public static void MapMobileApi(this RouteGroupBuilder api, Store store)
     {
         api.MapWarehouse(store);
+        api.MapReturns(store);
     }
 }

@@ -13,4 +13,9 @@ public interface IReturnService
     /// Approves all given ids for one platform in one call.
     /// </summary>
     Task<Response> ApproveAsync(PlatformType platformType, List<Guid> listOfId, CancellationToken cancellationToken = default);
+
+    /// <summary>
+    /// Rejects all given ids for one platform with one reason, an optional note and photos.
+    /// </summary>
+    Task<Response> RejectAsync(PlatformType platformType, List<Guid> listOfId, string reasonId, string note, List<string> images, CancellationToken cancellationToken = default);
 }

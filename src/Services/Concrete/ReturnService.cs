@@ -16,4 +16,7 @@ public class ReturnService : BaseApiService, IReturnService
 
     public async Task<Response> ApproveAsync(PlatformType platformType, List<Guid> listOfId, CancellationToken cancellationToken = default)
         => await PostAsync($"Returns/{platformType}/Approve", listOfId, cancellationToken);
+
+    public async Task<Response> RejectAsync(PlatformType platformType, List<Guid> listOfId, string reasonId, string note, List<string> images, CancellationToken cancellationToken = default)
+        => await PostAsync($"Returns/{platformType}/Reject", new { Ids = listOfId, ReasonId = reasonId, Note = note, Images = images }, cancellationToken);
 }

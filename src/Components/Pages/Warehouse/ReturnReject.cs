@@ -1,4 +1,3 @@
-using LannoZo.Core.Requests;
 using LannoZo.Core.Responses;
 using MudBlazor;
 using System.Net.Http.Headers;

@@ -25,6 +25,8 @@ public class ReturnRejectRazor : BaseComponent
     protected IMudDialogInstance MudDialog { get; set; }
     [Parameter]
     public PlatformType PlatformType { get; set; }
+    [Parameter]
+    public List<Guid> Ids { get; set; } = new();
     [Inject]
     public IReturnService ReturnService { get; set; } = null!;
 
@@ -60,7 +62,12 @@ public class ReturnRejectRazor : BaseComponent
     }
     protected async Task RejectAsync()
     {
-        await Task.Delay(100);
+        var result = await ReturnService.RejectAsync(PlatformType, Ids, RejectReason, Note, ImageDataUrls);
+        if (!result.Success)
+        {
+            Snackbar.Add(result.Message, Severity.Error);
+            return;
+        }
         // Closing with Ok(true) is what the search page checks before it clears its claim and
         // selection.
         MudDialog.Close(DialogResult.Ok(true));

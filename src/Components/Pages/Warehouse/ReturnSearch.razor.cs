@@ -5,6 +5,7 @@ using LannoZo.Mobile.Services.Abstracts;
 using LannoZo.Mobile.Services.Concrete;
 using Microsoft.AspNetCore.Components;
 using MudBlazor;
+using DialogService = LannoZo.Mobile.Services.Concrete.DialogService;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -123,7 +124,8 @@ public class ReturnSearchRazor : BasePageComponent
     {
         var result = await DialogService.OpenPageDialogAsync<ReturnReject>("İade Reddi Oluşturma", new DialogParameters()
         {
-            {"PlatformType", Entity.PlatformType}
+            {"PlatformType", Entity.PlatformType},
+            {"Ids", SelectedClaims}
         }, MaxWidth.Large); 
 
         // Item1 is true only when the reject dialog closes with Ok; a cancelled dialog keeps the
