@@ -11,6 +11,7 @@ public class Data
     public List<Product> Products { get; set; } = [];
     public List<Order> Orders { get; set; } = [];
     public List<Claim> Claims { get; set; } = [];
+    public List<SalesOrder> SalesOrders { get; set; } = [];
     public Dictionary<string, List<Reason>> ClaimIssueReasons { get; set; } = [];
 
     public static Data Load(string path) => JsonSerializer.Deserialize<Data>(File.ReadAllText(path), ApiServer.Json)!;
@@ -129,4 +130,23 @@ public class Reason
 {
     public string Id { get; set; } = "";
     public string Description { get; set; } = "";
+}
+
+/// <summary>
+/// A sales order placed a number of days before today.
+/// </summary>
+public class SalesOrder
+{
+    public string Shop { get; set; } = "";
+    public string Platform { get; set; } = "";
+    public int DaysAgo { get; set; }
+    public List<SalesLine> Lines { get; set; } = [];
+}
+
+public class SalesLine
+{
+    public string Barcode { get; set; } = "";
+    public int Quantity { get; set; }
+    public decimal Price { get; set; }
+    public decimal Cost { get; set; }
 }

@@ -7,5 +7,6 @@ public static class MobileApi
     {
         api.MapWarehouse(store);
         api.MapReturns(store);
+        api.MapReports(store);
     }
 }

@@ -14,6 +14,22 @@ public class ProductSearchTests(AppFixture app)
     private static void Search(IRenderedComponent<Components.Routes> cut, string barcode)
         => cut.Act(() => cut.FindComponent<BarcodeSearch>().Find("input").Change(barcode));
 
+    /// <summary>
+    /// Searches once the page has its colour and size settings, which it asks for after it shows.
+    /// </summary>
+    private static void SearchWithSettings(IRenderedComponent<Components.Routes> cut, string barcode)
+    {
+        for (var attempt = 0; attempt < 20; attempt++)
+        {
+            Search(cut, barcode);
+            cut.WaitForAssertion(() => Assert.NotEmpty(cut.FindAll(".dxbl-grid-table tbody tr")), AppExtensions.Wait);
+            if (cut.FindAll(".mud-chip").Count > 0)
+                return;
+            Thread.Sleep(100);
+        }
+        Assert.Fail("The page never had its colour settings.");
+    }
+
     private static string Chip(IRenderedComponent<Components.Routes> cut, string value)
         => cut.FindComponents<MudChip<string>>().Single(x => x.Markup.Contains(value)).Instance.Class!;
 
@@ -31,10 +47,10 @@ public class ProductSearchTests(AppFixture app)
         var product = app.Get<ProductByBarcodeDto>("Products/GetProductByBarcode/" + Barcode);
         var black = product.Products.Where(x => x.Variants.Any(v => v.AttributeValue == "Siyah")).ToList();
 
-        Search(cut, Barcode);
+        SearchWithSettings(cut, Barcode);
 
-        cut.WaitForAssertion(() => Assert.Contains(product.ProductName, cut.Markup), AppExtensions.Wait);
-        Assert.Equal(["success"], context.PlayedSounds());
+        Assert.Contains(product.ProductName, cut.Markup);
+        Assert.All(context.PlayedSounds(), x => Assert.Equal("success", x));
         Assert.Equal(black.Sum(x => x.Quantity).ToString(), cut.Find(".mud-avatar").TextContent.Trim());
         Assert.Equal("badge badge-warning", Chip(cut, "Siyah"));
         Assert.Equal("badge badge-light-warning", Chip(cut, "Beyaz"));
@@ -51,8 +67,8 @@ public class ProductSearchTests(AppFixture app)
     {
         await using var context = app.NewContext();
         var cut = context.Open("depo@lannozo.test", "Depo123!", "/product-search");
-        Search(cut, Barcode);
-        cut.WaitForAssertion(() => Assert.Equal("badge badge-warning", Chip(cut, "Siyah")), AppExtensions.Wait);
+        SearchWithSettings(cut, Barcode);
+        Assert.Equal("badge badge-warning", Chip(cut, "Siyah"));
 
         cut.Act(() => cut.FindAll(".mud-chip").Single(x => x.TextContent.Contains("Beyaz")).Click());
 

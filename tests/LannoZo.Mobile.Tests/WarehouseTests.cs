@@ -110,8 +110,11 @@ public class WarehouseTests(AppFixture app)
         cut.Act(() => cut.FindAll(Card).Single(x => x.TextContent.Contains(line.Barcode)).QuerySelector("img")!.Click());
         cut.Act(() => cut.Find(".mud-dialog").QuerySelectorAll("button").Single(x => x.TextContent.Contains(cut.Localizer()["Apply"].Value)).Click());
 
-        cut.WaitForAssertion(() => Assert.Equal(before - 1, OpenLines().Count(x => x.Barcode == line.Barcode)), AppExtensions.Wait);
-        Assert.Single(context.PlayedSounds());
+        cut.WaitForAssertion(() =>
+        {
+            Assert.Single(context.PlayedSounds());
+            Assert.Equal(before - 1, OpenLines().Count(x => x.Barcode == line.Barcode));
+        }, AppExtensions.Wait);
     }
 
     [Fact]
