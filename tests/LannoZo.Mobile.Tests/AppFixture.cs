@@ -74,6 +74,8 @@ public sealed class AppFixture : IDisposable
         // sounds played) are made beside those.
         context.Services.AddScoped<DialogService>();
         context.Services.AddScoped<ISoundService, SoundService>();
+        // Every page a test renders fails on a text key with no resource.
+        context.Services.AddSingleton<IStringLocalizer<BaseComponent>>(new StrictLocalizer(scope.GetRequiredService<IStringLocalizer<BaseComponent>>()));
         return context;
     }
 

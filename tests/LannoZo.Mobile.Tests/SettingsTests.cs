@@ -1,0 +1,82 @@
+using System.Globalization;
+using Bunit;
+using LannoZo.Mobile.Models.PickLists;
+using LannoZo.Mobile.Services.Concrete;
+using MudBlazor;
+using Xunit;
+
+namespace LannoZo.Mobile.Tests;
+
+[Collection(nameof(AppCollection))]
+public class SettingsTests(AppFixture app)
+{
+    private const string Email = "depo@lannozo.test", Password = "Depo123!";
+
+    private static void MenuLink(IRenderedComponent<Components.Routes> cut, string text)
+        => cut.Act(() => cut.FindAll(".mud-nav-link").Single(x => x.TextContent.Trim() == text).Click());
+
+    /// <summary>
+    /// Reloads the pick list, in the language then chosen, until it shows the given subtitle.
+    /// </summary>
+    private async Task AssertSubtitleAfterReload(Func<int, int, string> subtitle)
+    {
+        await using var context = app.NewContext(keepSession: true);
+        var cut = context.Render<Components.Routes>();
+        context.Services.GetRequiredService<Microsoft.AspNetCore.Components.NavigationManager>().NavigateTo("/warehouse/pick-list");
+        var lines = app.Get<List<PickListDto>>("PickLists");
+        cut.WaitForAssertion(() => Assert.Contains(subtitle(lines.Select(x => x.OrderId).Distinct().Count(), lines.Count), cut.Markup), AppExtensions.Wait);
+    }
+
+    [Fact]
+    public async Task LanguageLinksSwitchTextsWithTheirFigures()
+    {
+        try
+        {
+            await using (var context = app.NewContext())
+            {
+                var cut = context.Open(Email, Password, "/warehouse/home");
+                MenuLink(cut, "İngilizce");
+                cut.WaitForPath(context, "/warehouse/home");
+            }
+            await AssertSubtitleAfterReload((orders, units) => $"{orders} orders, {units} units to pick");
+
+            await using (var context = app.NewContext(keepSession: true))
+            {
+                var cut = context.Render<Components.Routes>();
+                context.Services.GetRequiredService<Microsoft.AspNetCore.Components.NavigationManager>().NavigateTo("/warehouse/home");
+                MenuLink(cut, "Turkish");
+            }
+            await AssertSubtitleAfterReload((orders, units) => $"{orders} sipariş, toplanacak {units} adet");
+        }
+        finally
+        {
+            new CultureService().SetCulture("tr-TR");
+        }
+    }
+
+    [Fact]
+    public async Task DarkModeSwitchChangesThemeAndLogoAndIsKept()
+    {
+        await using var context = app.NewContext();
+        var cut = context.Open(Email, Password, "/warehouse/home");
+        var darkMode = context.Services.GetRequiredService<DarkModeService>();
+        try
+        {
+            Assert.False(darkMode.Status);
+            cut.Act(() => cut.FindComponent<MudSwitch<bool>>().Find("input").Change(true));
+
+            cut.WaitForAssertion(() =>
+            {
+                Assert.True(cut.FindComponent<MudThemeProvider>().Instance.IsDarkMode);
+                Assert.Contains("fluent-dark.bs5.min.css", cut.Markup);
+                Assert.Contains("images/logo-dark.png", cut.Markup);
+            }, AppExtensions.Wait);
+            Assert.True(new DarkModeService().Status);
+        }
+        finally
+        {
+            darkMode.Status = false;
+        }
+        Assert.False(new DarkModeService().Status);
+    }
+}
