@@ -107,6 +107,8 @@ public class ThreadDispatcher : IDispatcher
     {
         _thread = new Thread(() =>
         {
+            // Work that an async void handler leaves behind, its exceptions included, comes back here.
+            SynchronizationContext.SetSynchronizationContext(new Context(this));
             foreach (var action in _queue.GetConsumingEnumerable())
             {
                 try { action(); }
@@ -131,6 +133,11 @@ public class ThreadDispatcher : IDispatcher
     }
 
     public IDispatcherTimer CreateTimer() => new Timer(this);
+
+    private class Context(ThreadDispatcher dispatcher) : SynchronizationContext
+    {
+        public override void Post(SendOrPostCallback callback, object? state) => dispatcher.Dispatch(() => callback(state));
+    }
 
     private class Timer(ThreadDispatcher dispatcher) : IDispatcherTimer
     {
