@@ -14,6 +14,11 @@ public class Data
     public List<SalesOrder> SalesOrders { get; set; } = [];
     public Dictionary<string, List<Reason>> ClaimIssueReasons { get; set; } = [];
 
+    /// <summary>
+    /// The product one of whose items has this barcode.
+    /// </summary>
+    public Product? ProductOf(string barcode) => Products.FirstOrDefault(x => x.Items.Any(i => i.Barcode == barcode));
+
     public static Data Load(string path) => JsonSerializer.Deserialize<Data>(File.ReadAllText(path), ApiServer.Json)!;
 }
 

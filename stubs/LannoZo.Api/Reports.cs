@@ -80,7 +80,7 @@ public static class Reports
                 .GroupBy(x => x.Barcode)
                 .Select(x => new
                 {
-                    productName = store.Data.Products.First(p => p.Items.Any(i => i.Barcode == x.Key)).Name,
+                    productName = store.Data.ProductOf(x.Key)!.Name,
                     barcode = x.Key,
                     quantity = x.Sum(l => l.Quantity),
                     amount = x.Sum(l => l.Quantity * l.Price)

@@ -41,7 +41,7 @@ public static class Returns
                     returnStatus = claim.Status,
                     items = claim.Items.Where(i => !store.HandledClaimItems.Contains(i.Id)).Select(i =>
                     {
-                        var product = store.Data.Products.First(p => p.Items.Any(x => x.Barcode == i.Barcode));
+                        var product = store.Data.ProductOf(i.Barcode)!;
                         var item = product.Items.First(x => x.Barcode == i.Barcode);
                         return new
                         {

@@ -15,7 +15,7 @@ public static class Warehouse
         => data.Orders.Where(x => x.Stage == "New")
             .SelectMany(order => order.Lines.SelectMany(line => Enumerable.Range(0, line.Quantity).Select(_ =>
             {
-                var product = data.Products.First(p => p.Items.Any(i => i.Barcode == line.Barcode));
+                var product = data.ProductOf(line.Barcode)!;
                 return new PickLine(Guid.NewGuid(), order, product.Items.First(i => i.Barcode == line.Barcode), product);
             })))
             .ToList();
@@ -65,7 +65,7 @@ public static class Warehouse
 
         api.MapGet("Products/GetProductByBarcode/{barcode}", (string barcode, HttpRequest request) =>
         {
-            var product = store.Data.Products.FirstOrDefault(x => x.Items.Any(i => i.Barcode == barcode));
+            var product = store.Data.ProductOf(barcode);
             return new
             {
                 productName = product?.Name ?? "",

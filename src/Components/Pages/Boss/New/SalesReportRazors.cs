@@ -1,3 +1,4 @@
+using LannoZo.Core.Responses;
 using LannoZo.Mobile.Components.Libraries;
 using LannoZo.Mobile.Models.Reports;
 using LannoZo.Mobile.Services.Abstracts;
@@ -6,17 +7,19 @@ using Microsoft.AspNetCore.Components;
 namespace LannoZo.Mobile.Components.Pages.Boss.New;
 
 /// <summary>
-/// Loads the per-shop sales of the route's period (today when none), again when it changes.
+/// Loads a per-shop report for the route's period (today when none), again when it changes.
 /// </summary>
-public class SalesReportForShopRazor : BasePageComponent
+public abstract class PeriodReportRazor<T> : BasePageComponent
 {
     [Inject] public IDashboardService DashboardService { get; set; }
 
     [Parameter] public int? Type { get; set; }
 
-    protected List<SalesByPeriodReportDto> Entities { get; set; } = [];
+    protected List<T> Entities { get; set; } = [];
 
     private int? _loadedType = 0;
+
+    protected abstract Task<Response<List<T>>> GetReportAsync(int type, CancellationToken cancellationToken);
 
     protected override async Task OnParametersSetAsync()
     {
@@ -24,7 +27,7 @@ public class SalesReportForShopRazor : BasePageComponent
             return;
         _loadedType = Type;
         Loading = true;
-        var response = await DashboardService.GetSalesByPeriodReportAsync(Type ?? 1, CancellationTokenSource.Token);
+        var response = await GetReportAsync(Type ?? 1, CancellationTokenSource.Token);
         Loading = false;
         if (response.Success)
             Entities = response.Data ?? [];
@@ -33,30 +36,14 @@ public class SalesReportForShopRazor : BasePageComponent
     }
 }
 
-/// <summary>
-/// Loads the per-shop profit of the route's period (today when none), again when it changes.
-/// </summary>
-public class SalesProfitabilityRazor : BasePageComponent
+public class SalesReportForShopRazor : PeriodReportRazor<SalesByPeriodReportDto>
 {
-    [Inject] public IDashboardService DashboardService { get; set; }
+    protected override Task<Response<List<SalesByPeriodReportDto>>> GetReportAsync(int type, CancellationToken cancellationToken)
+        => DashboardService.GetSalesByPeriodReportAsync(type, cancellationToken);
+}
 
-    [Parameter] public int? Type { get; set; }
-
-    protected List<SalesProfitabilityReportDto> Entities { get; set; } = [];
-
-    private int? _loadedType = 0;
-
-    protected override async Task OnParametersSetAsync()
-    {
-        if (_loadedType == Type)
-            return;
-        _loadedType = Type;
-        Loading = true;
-        var response = await DashboardService.GetSalesProfitabilityReportAsync(Type ?? 1, CancellationTokenSource.Token);
-        Loading = false;
-        if (response.Success)
-            Entities = response.Data ?? [];
-        else
-            await ErrorAsync(response);
-    }
+public class SalesProfitabilityRazor : PeriodReportRazor<SalesProfitabilityReportDto>
+{
+    protected override Task<Response<List<SalesProfitabilityReportDto>>> GetReportAsync(int type, CancellationToken cancellationToken)
+        => DashboardService.GetSalesProfitabilityReportAsync(type, cancellationToken);
 }
