@@ -22,7 +22,8 @@ public class ProductSearchTests(AppFixture app)
         for (var attempt = 0; attempt < 20; attempt++)
         {
             Search(cut, barcode);
-            cut.WaitForAssertion(() => Assert.NotEmpty(cut.FindAll(".dxbl-grid-table tbody tr")), AppExtensions.Wait);
+            // Before the settings arrive the product shows with no colour and no rows.
+            cut.WaitForAssertion(() => Assert.Contains("Basic Tişört", cut.Markup), AppExtensions.Wait);
             if (cut.FindAll(".mud-chip").Count > 0)
                 return;
             Thread.Sleep(100);
