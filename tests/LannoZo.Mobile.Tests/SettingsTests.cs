@@ -16,15 +16,17 @@ public class SettingsTests(AppFixture app)
         => cut.Act(() => cut.FindAll(".mud-nav-link").Single(x => x.TextContent.Trim() == text).Click());
 
     /// <summary>
-    /// Reloads the pick list, in the language then chosen, until it shows the given subtitle.
+    /// Reloads the pick list, in the language then chosen, until it shows the given subtitle, and
+    /// checks the page's lang.
     /// </summary>
-    private async Task AssertSubtitleAfterReload(Func<int, int, string> subtitle)
+    private async Task AssertSubtitleAfterReload(Func<int, int, string> subtitle, string language)
     {
         await using var context = app.NewContext(keepSession: true);
         var cut = context.Render<Components.Routes>();
         context.Services.GetRequiredService<Microsoft.AspNetCore.Components.NavigationManager>().NavigateTo("/warehouse/pick-list");
         var lines = app.Get<List<PickListDto>>("PickLists");
         cut.WaitForAssertion(() => Assert.Contains(subtitle(lines.Select(x => x.OrderId).Distinct().Count(), lines.Count), cut.Markup), AppExtensions.Wait);
+        Assert.Equal(language, context.JSInterop.Invocations["setLanguage"].Last().Arguments[0]);
     }
 
     [Fact]
@@ -38,7 +40,7 @@ public class SettingsTests(AppFixture app)
                 MenuLink(cut, "İngilizce");
                 cut.WaitForPath(context, "/warehouse/home");
             }
-            await AssertSubtitleAfterReload((orders, units) => $"{orders} orders, {units} units to pick");
+            await AssertSubtitleAfterReload((orders, units) => $"{orders} orders, {units} units to pick", "en");
 
             await using (var context = app.NewContext(keepSession: true))
             {
@@ -46,7 +48,7 @@ public class SettingsTests(AppFixture app)
                 context.Services.GetRequiredService<Microsoft.AspNetCore.Components.NavigationManager>().NavigateTo("/warehouse/home");
                 MenuLink(cut, "Turkish");
             }
-            await AssertSubtitleAfterReload((orders, units) => $"{orders} sipariş, toplanacak {units} adet");
+            await AssertSubtitleAfterReload((orders, units) => $"{orders} sipariş, toplanacak {units} adet", "tr");
         }
         finally
         {
