@@ -2,6 +2,7 @@
 // that blazor.webview.js passes to window.external travel as text frames.
 using System.Net.WebSockets;
 using System.Text;
+using System.Text.Json;
 using System.Threading.Channels;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Web;
@@ -27,7 +28,19 @@ public class SocketWebViewManager : WebViewManager
 
     protected override void NavigateCore(Uri absoluteUri) => SendMessage(NavigatePrefix + absoluteUri);
 
-    protected override void SendMessage(string message) => _outgoing.Writer.TryWrite(message);
+    /// <summary>
+    /// Queues a message for the browser. Once the browser has gone, a JS call that waits for an
+    /// answer, such as one a component makes while it is disposed, is answered as failed.
+    /// </summary>
+    protected override void SendMessage(string message)
+    {
+        if (_outgoing.Writer.TryWrite(message) || !message.StartsWith("__bwv:"))
+            return;
+        var call = JsonSerializer.Deserialize<JsonElement[]>(message["__bwv:".Length..])!;
+        if (call[0].GetString() == "BeginInvokeJS" && call[1].GetInt64() is var id and not 0)
+            MessageReceived(_appBaseUri, "__bwv:" + JsonSerializer.Serialize<object[]>(
+                ["EndInvokeJS", id, false, JsonSerializer.Serialize<object[]>([id, false, "The browser has closed the page."])]));
+    }
 
     /// <summary>
     /// Sends queued messages and hands each received frame to Blazor until the socket closes.
