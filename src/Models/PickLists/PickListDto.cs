@@ -19,19 +19,13 @@ public class PickListDto
     public string Company { get; set; } = string.Empty;
     public DateTime OrderDate { get; set; }
     public ShipmentInfo Shipment { get; set; } = new();
-    public List<InventoryInfo> Inventories { get; set; } = [];
+    public List<PickListForProductDto.Inventory> Inventories { get; set; } = [];
 
     public class ShipmentInfo
     {
         public string Provider { get; set; } = string.Empty;
         public string TrackingNumber { get; set; } = string.Empty;
         public string Link { get; set; } = string.Empty;
-    }
-
-    public class InventoryInfo
-    {
-        public string Warehouse { get; set; } = string.Empty;
-        public int Quantity { get; set; }
     }
 }
 
