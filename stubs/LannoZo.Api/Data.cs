@@ -19,6 +19,8 @@ public class Data
     /// </summary>
     public Product? ProductOf(string barcode) => Products.FirstOrDefault(x => x.Items.Any(i => i.Barcode == barcode));
 
+    public User? UserOf(string? email) => Users.FirstOrDefault(x => string.Equals(x.Email, email, StringComparison.OrdinalIgnoreCase));
+
     public static Data Load(string path) => JsonSerializer.Deserialize<Data>(File.ReadAllText(path), ApiServer.Json)!;
 }
 

@@ -15,7 +15,7 @@ public static class Identity
     {
         app.MapPost("api/Auth/login", (LoginRequest request) =>
         {
-            var user = store.Data.Users.FirstOrDefault(x => string.Equals(x.Email, request.Email, StringComparison.OrdinalIgnoreCase));
+            var user = store.Data.UserOf(request.Email);
             if (user is null || user.Password != request.Password)
                 return ApiServer.Error("E-posta adresi veya şifre hatalı.");
 
@@ -72,7 +72,7 @@ public static class Identity
 
         app.MapPost("api/Auth/ForgetPassword", (EmailRequest request) =>
         {
-            var user = store.Data.Users.FirstOrDefault(x => string.Equals(x.Email, request.Email, StringComparison.OrdinalIgnoreCase));
+            var user = store.Data.UserOf(request.Email);
             if (user is null)
                 return ApiServer.Error("Bu e-posta adresiyle kayıtlı kullanıcı yok.", StatusCodes.Status404NotFound);
             var code = RandomNumberGenerator.GetInt32(0, 1_000_000).ToString("D6");
@@ -84,7 +84,7 @@ public static class Identity
 
         app.MapPost("api/Auth/ResetPassword", (ResetRequest request) =>
         {
-            var user = store.Data.Users.FirstOrDefault(x => string.Equals(x.Email, request.Email, StringComparison.OrdinalIgnoreCase));
+            var user = store.Data.UserOf(request.Email);
             lock (store.Gate)
             {
                 if (user is null || !store.ResetCodes.TryGetValue(user.Email, out var code) || code != request.Code)
