@@ -96,6 +96,8 @@ public static class AppExtensions
 
     public static string Uri(this BunitContext context) => context.Services.GetRequiredService<NavigationManager>().Uri;
 
+    public static void NavigateTo(this BunitContext context, string path) => context.Services.GetRequiredService<NavigationManager>().NavigateTo(path);
+
     public static void WaitForPath(this IRenderedComponent<Routes> cut, BunitContext context, string path)
         => cut.WaitForAssertion(() => Assert.EndsWith(path, new Uri(context.Uri()).AbsolutePath), Wait);
 
@@ -126,7 +128,7 @@ public static class AppExtensions
         var cut = context.SignIn(email, password);
         cut.WaitForAssertion(() => Assert.DoesNotContain("/login", context.Uri()), Wait);
         cut.WaitForState(() => !context.Uri().EndsWith("/") && !context.Uri().Contains("two-factor"), Wait);
-        context.Services.GetRequiredService<NavigationManager>().NavigateTo(path);
+        context.NavigateTo(path);
         cut.WaitForPath(context, path);
         return cut;
     }

@@ -46,8 +46,7 @@ public class BossTests(AppFixture app)
         var year = app.Get<List<SalesByPeriodReportDto>>("Dashboard/SalesByPeriodReport/4");
         cut.WaitForAssertion(() => Assert.NotEmpty(Bars(cut)), AppExtensions.Wait);
 
-        context.Services.GetRequiredService<Microsoft.AspNetCore.Components.NavigationManager>()
-            .NavigateTo(cut.FindAll("a").Single(x => x.GetAttribute("href") == "/boss/daily-sales-for-shop/4").GetAttribute("href")!);
+        context.NavigateTo(cut.FindAll("a").Single(x => x.GetAttribute("href") == "/boss/daily-sales-for-shop/4").GetAttribute("href")!);
 
         cut.WaitForAssertion(() => Assert.Equal(year.ToDictionary(x => x.ShopName, x => x.Amount), Bars(cut)), AppExtensions.Wait);
         Assert.Contains("badge", cut.FindAll("a").Single(x => x.GetAttribute("href") == "/boss/daily-sales-for-shop/4").ClassName);

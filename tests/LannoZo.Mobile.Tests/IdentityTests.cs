@@ -1,7 +1,6 @@
 using System.Text.Json;
 using Bunit;
 using LannoZo.Mobile.Models.Identity;
-using Microsoft.AspNetCore.Components;
 using Microsoft.Maui.Storage;
 using Xunit;
 
@@ -61,7 +60,7 @@ public class IdentityTests(AppFixture app)
         await using var context = app.NewContext();
         var cut = context.Render<Components.Routes>();
         cut.WaitForPath(context, "/login");
-        context.Services.GetRequiredService<NavigationManager>().NavigateTo("/forget-password");
+        context.NavigateTo("/forget-password");
         cut.WaitForPath(context, "/forget-password");
 
         cut.Act(() => cut.Find("input[type=email]").Change(email));

@@ -23,7 +23,7 @@ public class SettingsTests(AppFixture app)
     {
         await using var context = app.NewContext(keepSession: true);
         var cut = context.Render<Components.Routes>();
-        context.Services.GetRequiredService<Microsoft.AspNetCore.Components.NavigationManager>().NavigateTo("/warehouse/pick-list");
+        context.NavigateTo("/warehouse/pick-list");
         var lines = app.Get<List<PickListDto>>("PickLists");
         cut.WaitForAssertion(() => Assert.Contains(subtitle(lines.Select(x => x.OrderId).Distinct().Count(), lines.Count), cut.Markup), AppExtensions.Wait);
         Assert.Equal(language, context.JSInterop.Invocations["setLanguage"].Last().Arguments[0]);
@@ -45,7 +45,7 @@ public class SettingsTests(AppFixture app)
             await using (var context = app.NewContext(keepSession: true))
             {
                 var cut = context.Render<Components.Routes>();
-                context.Services.GetRequiredService<Microsoft.AspNetCore.Components.NavigationManager>().NavigateTo("/warehouse/home");
+                context.NavigateTo("/warehouse/home");
                 MenuLink(cut, "Turkish");
             }
             await AssertSubtitleAfterReload((orders, units) => $"{orders} sipariş, toplanacak {units} adet", "tr");

@@ -139,7 +139,7 @@ public class WarehouseTests(AppFixture app)
         await using (var context = app.NewContext(keepSession: true))
         {
             var cut = context.Render<Components.Routes>();
-            context.Services.GetRequiredService<Microsoft.AspNetCore.Components.NavigationManager>().NavigateTo("/warehouse/pick-list");
+            context.NavigateTo("/warehouse/pick-list");
             var lines = OpenLines();
             var expected = lines.Where(x => x.Marketplace == marketplace).Select(x => x.Barcode).Distinct().Count();
             cut.WaitForAssertion(() => Assert.Equal(expected, Cards(cut)), AppExtensions.Wait);
