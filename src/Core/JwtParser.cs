@@ -29,8 +29,10 @@ public static class JwtParser
 
     private static byte[] ParseBase64WithoutPadding(string base64)
     {
-        // Restores padding stripped from base64url: length 22 gets "==", 23 gets "=". Length
-        // remainder 1 is left as is and fails to decode.
+        // Turns base64url back into base64: "-" and "_" become "+" and "/", and stripped padding
+        // returns (length 22 gets "==", 23 gets "="). Length remainder 1 is left as is and fails
+        // to decode.
+        base64 = base64.Replace('-', '+').Replace('_', '/');
         switch (base64.Length % 4)
         {
             case 2: base64 += "=="; break;

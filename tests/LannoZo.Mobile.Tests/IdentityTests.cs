@@ -33,7 +33,7 @@ public class IdentityTests(AppFixture app)
     }
 
     [Fact]
-    public async Task TwoFactorRefusesWrongCodeThenSignsInWithSentCode()
+    public async Task TwoFactorRefusesVerifyWithoutCodeThenSignsInWithSentCode()
     {
         await using var context = app.NewContext();
         var cut = context.SignIn("iki@lannozo.test", "Iki123!");
@@ -43,13 +43,25 @@ public class IdentityTests(AppFixture app)
         lock (app.Store.Gate)
             sent = app.Store.TwoFactorCodes.Values.Last().Code;
 
-        cut.Act(() => cut.Find("input").Change(sent == "000000" ? "111111" : "000000"));
+        cut.Act(() => cut.FindAll("button").Single(x => x.TextContent.Contains(cut.Localizer()["Verify"].Value)).Click());
         cut.WaitForAssertion(() => Assert.Contains(cut.Localizer()["Invalid Two Factor Code"].Value, cut.Markup), AppExtensions.Wait);
         Assert.Null(SecureStorage.Default.GetAsync("Token").Result);
 
         cut.Act(() => cut.Find("input").Change(sent));
         cut.WaitForPath(context, "/warehouse/home");
         Assert.NotNull(SecureStorage.Default.GetAsync("Token").Result);
+    }
+
+    [Fact]
+    public void TokenPayloadInBase64UrlIsRead()
+    {
+        // "~?" gives "_" in the base64url payload.
+        var payload = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("{\"name\":\"Deniz Yılmaz~?\"}")).TrimEnd('=').Replace('+', '-').Replace('/', '_');
+        Assert.Contains('_', payload);
+
+        var claims = Core.JwtParser.ParseClaimsFromJwt("e30." + payload + ".x");
+
+        Assert.Equal("Deniz Yılmaz~?", Assert.Single(claims, x => x.Type == "name").Value);
     }
 
     [Theory]

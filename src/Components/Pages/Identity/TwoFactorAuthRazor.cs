@@ -32,11 +32,20 @@ public class TwoFactorAuthRazor : BasePageComponent
 
     protected override async Task OnInitializedAsync()
     {
-        var bytes = Convert.FromBase64String(WebUtility.UrlDecode(Code));
+        LoginResponse result;
+        try
+        {
+            var bytes = Convert.FromBase64String(WebUtility.UrlDecode(Code));
 
-        var value = Encoding.UTF8.GetString(bytes);
+            var value = Encoding.UTF8.GetString(bytes);
 
-        var result = value.FromJson<LoginResponse>(true) ?? new LoginResponse();
+            result = value.FromJson<LoginResponse>(true) ?? new LoginResponse();
+        }
+        catch
+        {
+            // A missing or unreadable code carries no two-factor code, so the page goes back to sign-in.
+            result = new LoginResponse();
+        }
 
         Entity = result;
 
@@ -48,7 +57,6 @@ public class TwoFactorAuthRazor : BasePageComponent
 
         Email = Email;
 
-        Key = Entity.TwoFactorCode;
         await Ticks();
     }
 
