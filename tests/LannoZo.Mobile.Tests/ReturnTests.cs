@@ -96,6 +96,26 @@ public class ReturnTests(AppFixture app)
     }
 
     [Fact]
+    public async Task PhotoButtonsWithNoPickerShowTheirErrorAndLeaveDialogReady()
+    {
+        await using var context = app.NewContext();
+        var cut = Search(context, Trendyol);
+        cut.WaitForAssertion(() => Assert.Contains("8680000000021", cut.Markup), AppExtensions.Wait);
+        Tick(cut, "8680000000021");
+        Press(cut, "Reject");
+        cut.WaitForAssertion(() => Assert.NotEmpty(cut.FindComponent<ReturnReject>().FindComponents<MudSelect<string>>()), AppExtensions.Wait);
+        var reason = cut.FindComponent<ReturnReject>().FindComponent<MudSelect<string>>();
+        await cut.InvokeAsync(() => reason.Instance.ValueChanged.InvokeAsync("TY-2"));
+
+        // Off a phone the file picker and the camera throw.
+        cut.Act(() => cut.FindComponent<ReturnReject>().FindAll(".mud-fab")[0].Click());
+        cut.WaitForAssertion(() => Assert.Contains("Resim seçme hatası", cut.Markup), AppExtensions.Wait);
+        Assert.Empty(cut.FindComponent<ReturnReject>().FindComponents<Loading>());
+        cut.Act(() => cut.FindComponent<ReturnReject>().FindAll(".mud-fab")[1].Click());
+        cut.WaitForAssertion(() => Assert.Contains("Fotoğraf çekme hatası", cut.Markup), AppExtensions.Wait);
+    }
+
+    [Fact]
     public async Task RejectReasonsFollowTheClaimsPlatform()
     {
         await using var context = app.NewContext();

@@ -83,9 +83,11 @@ public class ReturnRejectRazor : BaseComponent
                 FileTypes = FilePickerFileType.Images
             };
 
-            // If the picker returns null instead of throwing, the loop throws and the catch below
-            // logs it, leaving Loading unchanged.
             var results = await FilePicker.Default.PickMultipleAsync(options);
+
+            // A cancelled picker returns null.
+            if (results == null)
+                return;
 
             Loading = true;
             await InvokeAsync(StateHasChanged);
@@ -103,13 +105,14 @@ byte[] imageBytes = ms.ToArray();
                 ImageDataUrls.Add(imageDataUrl);
             }
 
-            // Loading is reset only on success; after an exception it stays true.
             Loading = false;
             await InvokeAsync(StateHasChanged);
         }
         catch (Exception ex)
         {
             // Hata işleme
+            Loading = false;
+            Snackbar.Add($"Resim seçme hatası: {ex.Message}", Severity.Error);
             Console.WriteLine($"Resim seçme hatası: {ex.Message}");
         }
     }
@@ -141,6 +144,7 @@ var result = await MediaPicker.Default.CapturePhotoAsync(new MediaPickerOptions
         catch (Exception ex)
         {
             // Diğer hatalar
+            Snackbar.Add($"Fotoğraf çekme hatası: {ex.Message}", Severity.Error);
             Console.WriteLine($"Fotoğraf çekme hatası: {ex.Message}");
         }
     }
