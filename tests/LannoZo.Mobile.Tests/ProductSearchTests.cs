@@ -34,33 +34,29 @@ public class ProductSearchTests(AppFixture app)
     private static string Chip(IRenderedComponent<Components.Routes> cut, string value)
         => cut.FindComponents<MudChip<string>>().Single(x => x.Markup.Contains(value)).Instance.Class!;
 
-    /// <summary>
-    /// The grid's rows as barcode and size, and its stock cells in column order.
-    /// </summary>
-    private static List<string> Rows(IRenderedComponent<Components.Routes> cut)
-        => cut.FindAll(".dxbl-grid-table tbody tr").Select(r => string.Join(" ", r.QuerySelectorAll("td").Select(c => c.TextContent.Trim()))).ToList();
-
     [Fact]
-    public async Task KnownBarcodeShowsProductFirstColourItemsAndStock()
+    public async Task KnownBarcodeShowsProductFirstColourByNameItemsAndStock()
     {
         await using var context = app.NewContext();
         var cut = context.Open("depo@lannozo.test", "Depo123!", "/product-search");
         var product = app.Get<ProductByBarcodeDto>("Products/GetProductByBarcode/" + Barcode);
-        var black = product.Products.Where(x => x.Variants.Any(v => v.AttributeValue == "Siyah")).ToList();
+        var white = product.Products.Where(x => x.Variants.Any(v => v.AttributeValue == "Beyaz")).ToList();
 
         SearchWithSettings(cut, Barcode);
 
         Assert.Contains(product.ProductName, cut.Markup);
         Assert.All(context.PlayedSounds(), x => Assert.Equal("success", x));
-        Assert.Equal(black.Sum(x => x.Quantity).ToString(), cut.Find(".mud-avatar").TextContent.Trim());
-        Assert.Equal("badge badge-warning", Chip(cut, "Siyah"));
-        Assert.Equal("badge badge-light-warning", Chip(cut, "Beyaz"));
+        // The colours come in data order Siyah, Beyaz; sorted by name, Beyaz is first and chosen.
+        Assert.Equal(["Beyaz", "Siyah"], cut.FindAll(".mud-chip").Select(x => x.TextContent.Trim()));
+        Assert.Equal(white.Sum(x => x.Quantity).ToString(), cut.Find(".mud-avatar").TextContent.Trim());
+        Assert.Equal("badge badge-warning", Chip(cut, "Beyaz"));
+        Assert.Equal("badge badge-light-warning", Chip(cut, "Siyah"));
         Assert.Equal(["Barkod", "Beden", "Adet", "Merkez Depo", "Ankara Depo", "Liste Fiyatı", "Fiyat"], cut.FindAll(".dxbl-grid-table th").Select(x => x.TextContent));
         var rows = cut.FindAll(".dxbl-grid-table tbody tr");
-        Assert.Equal(["8680000000011", "8680000000012"], rows.Select(x => x.QuerySelector("td")!.TextContent));
+        Assert.Equal(["8680000000021", "8680000000022"], rows.Select(x => x.QuerySelector("td")!.TextContent));
         Assert.Equal(["S", "M"], rows.Select(x => x.QuerySelectorAll("td")[1].TextContent));
-        Assert.Equal(["12", "3"], rows[0].QuerySelectorAll("td").Skip(3).Take(2).Select(x => x.TextContent));
-        Assert.Equal("0", rows[1].QuerySelectorAll("td")[4].QuerySelector(".badge-light-danger")!.TextContent);
+        Assert.Equal(["4", "6"], rows[0].QuerySelectorAll("td").Skip(3).Take(2).Select(x => x.TextContent));
+        Assert.Equal("0", rows[1].QuerySelectorAll("td")[3].QuerySelector(".badge-light-primary")!.TextContent);
     }
 
     [Fact]
@@ -69,15 +65,18 @@ public class ProductSearchTests(AppFixture app)
         await using var context = app.NewContext();
         var cut = context.Open("depo@lannozo.test", "Depo123!", "/product-search");
         SearchWithSettings(cut, Barcode);
-        Assert.Equal("badge badge-warning", Chip(cut, "Siyah"));
+        Assert.Equal("badge badge-warning", Chip(cut, "Beyaz"));
 
-        cut.Act(() => cut.FindAll(".mud-chip").Single(x => x.TextContent.Contains("Beyaz")).Click());
+        cut.Act(() => cut.FindAll(".mud-chip").Single(x => x.TextContent.Contains("Siyah")).Click());
 
-        cut.WaitForAssertion(() => Assert.Equal("badge badge-warning", Chip(cut, "Beyaz")), AppExtensions.Wait);
-        Assert.Equal(["8680000000021", "8680000000022"], cut.FindAll(".dxbl-grid-table tbody tr").Select(x => x.QuerySelector("td")!.TextContent));
-        // Three shared images; the carousel shows the first by sort order, not by data order.
-        Assert.Equal(3, cut.FindComponents<MudCarouselItem>().Count);
-        Assert.Equal("tisort-beyaz-on.svg", Path.GetFileName(cut.Find(".mud-carousel img").GetAttribute("src")));
+        cut.WaitForAssertion(() => Assert.Equal("badge badge-warning", Chip(cut, "Siyah")), AppExtensions.Wait);
+        var rows = cut.FindAll(".dxbl-grid-table tbody tr");
+        Assert.Equal(["8680000000011", "8680000000012"], rows.Select(x => x.QuerySelector("td")!.TextContent));
+        Assert.Equal(["12", "3"], rows[0].QuerySelectorAll("td").Skip(3).Take(2).Select(x => x.TextContent));
+        Assert.Equal("0", rows[1].QuerySelectorAll("td")[4].QuerySelector(".badge-light-danger")!.TextContent);
+        // Two shared images; the carousel shows the first by sort order, not by data order.
+        Assert.Equal(2, cut.FindComponents<MudCarouselItem>().Count);
+        Assert.Equal("tisort-siyah-on.svg", Path.GetFileName(cut.Find(".mud-carousel img").GetAttribute("src")));
     }
 
     [Fact]

@@ -81,6 +81,7 @@ public class ProductSearchRazor : BasePageComponent
         Products = new List<ProductByBarcodeDto.Item>();
         Colors = new List<ProductByBarcodeDto.Attribute>();
         Images = new List<ProductByBarcodeDto.Image>();
+        Warehouses = new List<string>();
 
         if (string.IsNullOrEmpty(Barcode))
         {
@@ -97,9 +98,8 @@ public class ProductSearchRazor : BasePageComponent
         {
             ProductHeader = response.Data;
 
-            // Only an empty list counts as not found; a null list skips this check and fails
-            // below.
-            if (ProductHeader?.Products?.Count == 0)
+            // No data, a null list and an empty list all count as not found.
+            if ((ProductHeader?.Products?.Count ?? 0) == 0)
             {
                 await PlaySound("errorSound");
                 Snackbar.Add("Ürün bulunamadı", MudBlazor.Severity.Error);
@@ -123,7 +123,7 @@ public class ProductSearchRazor : BasePageComponent
                              ValueId = x.Key.ValueId,
                              AttributeValue = x.Key.AttributeValue
                          })
-                         .OrderBy(x => x.AttributeName)
+                         .OrderBy(x => x.AttributeValue)
                          .ToList()
                      ?? new List<ProductByBarcodeDto.Attribute>();
 
