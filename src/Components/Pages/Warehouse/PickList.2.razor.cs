@@ -80,9 +80,6 @@ public class PickList : PickListRazor
         builder.CloseComponent();
 
         builder.AddMarkupContent(30, "\n");
-        // Defines a global scrollToTop function for script interop; it is redefined each time this
-        // markup is rendered.
-        builder.AddMarkupContent(31, "<script>\n  window.scrollToTop = () => {\n    window.scrollTo({ top: 0, behavior: 'smooth' });\n  };\n</script>\n");
         // Removes the row borders the grid draws between cards, for the same card-list layout.
         builder.AddMarkupContent(32, "<style>\n    .dxbl-grid-table tr td{\n        border: none !important;\n    }\n</style>");
     }
