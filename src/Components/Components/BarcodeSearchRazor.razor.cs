@@ -48,9 +48,13 @@ public class BarcodeSearchRazor : BaseComponent, IDisposable
     /// </summary>
     protected async Task ValueChanged(string value)
     {
-        await BarcodeTextField.SelectAsync();
-        
-        await BarcodeTextField.Clear();
+        // Before the first render the field does not exist yet; the value still reaches the parent.
+        if (BarcodeTextField != null)
+        {
+            await BarcodeTextField.SelectAsync();
+
+            await BarcodeTextField.Clear();
+        }
 
         if (OnValueChanged.HasDelegate)
         {

@@ -12,7 +12,7 @@ namespace LannoZo.Mobile.Components.Components
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<global::MudBlazor.MudCard>(0);
-            __builder.AddComponentParameter(1, "Class", (object)"m-0");
+            __builder.AddComponentParameter(1, "Class", (object)("m-0 " + RootClass));
             __builder.AddComponentParameter(2, "Elevation", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(0));
             __builder.AddAttribute(3, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
                 __builder2.OpenComponent<global::MudBlazor.MudCardHeader>(4);

@@ -18,7 +18,7 @@ public class DialogService(IDialogService dialogService)
         DialogParameters parameters = null,
         MaxWidth maxWidth = MaxWidth.Small) where TPage : BaseComponent
     {
-        title ??= nameof(TPage);
+        title ??= typeof(TPage).Name;
         // Null parameters are replaced with an empty set before the dialog is shown.
         parameters ??= new DialogParameters();
 

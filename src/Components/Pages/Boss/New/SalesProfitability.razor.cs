@@ -233,10 +233,9 @@ namespace LannoZo.Mobile.Components.Pages.Boss.New
                 // Each link navigates to this same route with a different type, so the page
                 // reloads its data through the route parameter instead of local state.
                 item.AddComponentParameter(5, "Href", $"/boss/sales-profitability/{period}");
-                // Only the link whose period equals Type gets its badge class. When Type is null,
-                // GetValueOrDefault gives 0, which matches no link, so no badge is highlighted
-                // even though the header says today.
-                item.AddComponentParameter(6, "Class", LinkClass + (Type.GetValueOrDefault() == period ? activeClass : ""));
+                // Only the link whose period equals Type gets its badge class. No Type counts as
+                // today (1), as for the header and the data.
+                item.AddComponentParameter(6, "Class", LinkClass + ((Type ?? 1) == period ? activeClass : ""));
                 item.AddComponentParameter(7, "ChildContent", (RenderFragment)(link =>
                 {
                     link.OpenComponent<MudIcon>(8);

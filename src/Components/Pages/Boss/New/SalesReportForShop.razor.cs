@@ -22,7 +22,7 @@ public class SalesReportForShop : SalesReportForShopRazor
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
         // Any Type other than 2, 3 or 4 falls to today. The footer highlights "Today" only when
-        // Type is exactly 1, so any other value shows today's data with no footer link
+        // Type is 1 or missing, so any other value shows today's label with no footer link
         // highlighted.
         string first = Type switch
         {
@@ -234,7 +234,7 @@ public class SalesReportForShop : SalesReportForShopRazor
                                 // The badge class is added only when this link's period is active.
                                 // LinkClass ends with a space so the two class strings do not run
                                 // together.
-                                builder7.AddComponentParameter(95, "Class", LinkClass + (Type == 1 ? "badge badge-light-warning" : ""));
+                                builder7.AddComponentParameter(95, "Class", LinkClass + ((Type ?? 1) == 1 ? "badge badge-light-warning" : ""));
                                 builder7.AddAttribute(96, "ChildContent", (RenderFragment)(builder8 =>
                                 {
                                     builder8.OpenComponent<MudIcon>(97);
