@@ -25,6 +25,22 @@ public class ReturnTests(AppFixture app)
     private static void Press(IRenderedComponent<Components.Routes> cut, string key)
         => cut.Act(() => cut.FindAll("button").Single(x => x.TextContent.Contains(cut.Localizer()[key].Value)).Click());
 
+    /// <summary>
+    /// Ticks one Trendyol item and opens the reject dialog, whose Create waits for a reason.
+    /// </summary>
+    private IRenderedComponent<Components.Routes> OpenRejectDialog(Bunit.BunitContext context)
+    {
+        var cut = Search(context, Trendyol);
+        cut.WaitForAssertion(() => Assert.Contains("8680000000021", cut.Markup), AppExtensions.Wait);
+        Tick(cut, "8680000000021");
+        Press(cut, "Reject");
+        cut.WaitForAssertion(() => Assert.True(cut.FindComponent<ReturnReject>().FindAll("button").Single(x => x.TextContent.Contains(cut.Localizer()["Create"].Value)).HasAttribute("disabled")), AppExtensions.Wait);
+        return cut;
+    }
+
+    private static Task ChooseReason(IRenderedComponent<Components.Routes> cut, string reasonId)
+        => cut.InvokeAsync(() => cut.FindComponent<ReturnReject>().FindComponent<MudSelect<string>>().Instance.ValueChanged.InvokeAsync(reasonId));
+
     [Fact]
     public async Task TrackingNumberShowsItsClaimAndPlaysSuccess()
     {
@@ -72,14 +88,9 @@ public class ReturnTests(AppFixture app)
     public async Task RejectingWithReasonSendsItAndClearsPage()
     {
         await using var context = app.NewContext();
-        var cut = Search(context, Trendyol);
-        cut.WaitForAssertion(() => Assert.Contains("8680000000021", cut.Markup), AppExtensions.Wait);
-        Tick(cut, "8680000000021");
-        Press(cut, "Reject");
-        cut.WaitForAssertion(() => Assert.True(cut.FindComponent<ReturnReject>().FindAll("button").Single(x => x.TextContent.Contains(cut.Localizer()["Create"].Value)).HasAttribute("disabled")), AppExtensions.Wait);
+        var cut = OpenRejectDialog(context);
 
-        var reason = cut.FindComponent<ReturnReject>().FindComponent<MudSelect<string>>();
-        await cut.InvokeAsync(() => reason.Instance.ValueChanged.InvokeAsync("TY-2"));
+        await ChooseReason(cut, "TY-2");
         Press(cut, "Create");
 
         cut.WaitForAssertion(() =>
@@ -99,13 +110,8 @@ public class ReturnTests(AppFixture app)
     public async Task PhotoButtonsWithNoPickerShowTheirErrorAndLeaveDialogReady()
     {
         await using var context = app.NewContext();
-        var cut = Search(context, Trendyol);
-        cut.WaitForAssertion(() => Assert.Contains("8680000000021", cut.Markup), AppExtensions.Wait);
-        Tick(cut, "8680000000021");
-        Press(cut, "Reject");
-        cut.WaitForAssertion(() => Assert.NotEmpty(cut.FindComponent<ReturnReject>().FindComponents<MudSelect<string>>()), AppExtensions.Wait);
-        var reason = cut.FindComponent<ReturnReject>().FindComponent<MudSelect<string>>();
-        await cut.InvokeAsync(() => reason.Instance.ValueChanged.InvokeAsync("TY-2"));
+        var cut = OpenRejectDialog(context);
+        await ChooseReason(cut, "TY-2");
 
         // Off a phone the file picker and the camera throw.
         cut.Act(() => cut.FindComponent<ReturnReject>().FindAll(".mud-fab")[0].Click());
