@@ -14,7 +14,7 @@ namespace LannoZo.Mobile.Components.Components
             __builder.OpenComponent<global::MudBlazor.MudDialog>(0);
             __builder.AddAttribute(1, "TitleContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
                 __builder2.OpenComponent<global::MudBlazor.MudText>(2);
-                __builder2.AddComponentParameter(3, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>((global::MudBlazor.Typo)12));
+                __builder2.AddComponentParameter(3, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.caption));
                 __builder2.AddAttribute(4, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3) => {
                     __builder3.AddContent(5, Title);
                 }
@@ -32,7 +32,7 @@ namespace LannoZo.Mobile.Components.Components
                 if (LeftButtonOnClick.HasDelegate)
                 {
                     __builder2.OpenComponent<global::MudBlazor.MudButton>(9);
-                    __builder2.AddComponentParameter(10, "Variant", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Variant>((global::MudBlazor.Variant)1));
+                    __builder2.AddComponentParameter(10, "Variant", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Variant>(global::MudBlazor.Variant.Filled));
                     __builder2.AddComponentParameter(11, "StartIcon", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(LeftButtonIcon));
                     __builder2.AddComponentParameter(12, "Color", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Color>(LeftButtonColor));
                     // Clicks go through LeftButtonClick on the base class, not straight to
@@ -55,7 +55,7 @@ namespace LannoZo.Mobile.Components.Components
                     __builder2.CloseComponent();
                     __builder2.AddMarkupContent(17, "\n            ");
                     __builder2.OpenComponent<global::MudBlazor.MudButton>(18);
-                    __builder2.AddComponentParameter(19, "Variant", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Variant>((global::MudBlazor.Variant)1));
+                    __builder2.AddComponentParameter(19, "Variant", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Variant>(global::MudBlazor.Variant.Filled));
                     __builder2.AddComponentParameter(20, "StartIcon", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(RightButtonIcon));
                     __builder2.AddComponentParameter(21, "Color", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Color>(RightButtonColor));
                     // Clicks go through RightButtonClick on the base class, not straight to

@@ -26,7 +26,7 @@ namespace LannoZo.Mobile.Components.Components
                     {
                         __builder3.OpenComponent<global::MudBlazor.MudAvatar>(7);
                         __builder3.AddComponentParameter(8, "Rounded", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<bool>(true));
-                        __builder3.AddComponentParameter(9, "Color", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Color>((global::MudBlazor.Color)1));
+                        __builder3.AddComponentParameter(9, "Color", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Color>(global::MudBlazor.Color.Primary));
                         __builder3.AddAttribute(10, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4) => {
                             __builder4.OpenComponent<global::MudBlazor.MudIcon>(11);
                             __builder4.AddComponentParameter(12, "Icon", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(Icon));
@@ -43,7 +43,7 @@ namespace LannoZo.Mobile.Components.Components
                     if (!string.IsNullOrEmpty(Title))
                     {
                         __builder3.OpenComponent<global::MudBlazor.MudText>(14);
-                        __builder3.AddComponentParameter(15, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>((global::MudBlazor.Typo)9));
+                        __builder3.AddComponentParameter(15, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.body1));
                         __builder3.AddComponentParameter(16, "Class", (object)"fw-bolder ");
                         __builder3.AddAttribute(17, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4) => {
                             __builder4.AddContent(18, Title);
@@ -52,7 +52,7 @@ namespace LannoZo.Mobile.Components.Components
                         __builder3.CloseComponent();
                         __builder3.AddMarkupContent(19, "\n                ");
                         __builder3.OpenComponent<global::MudBlazor.MudText>(20);
-                        __builder3.AddComponentParameter(21, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>((global::MudBlazor.Typo)12));
+                        __builder3.AddComponentParameter(21, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.caption));
                         __builder3.AddComponentParameter(22, "Class", (object)"fw-bold");
                         __builder3.AddAttribute(23, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4) => {
                             __builder4.AddContent(24, SubTitle);
