@@ -14,7 +14,7 @@ namespace LannoZo.Mobile.Components.Components
             __builder.OpenComponent<global::MudBlazor.MudDialog>(0);
             __builder.AddAttribute(1, "TitleContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
                 __builder2.OpenComponent<global::MudBlazor.MudText>(2);
-                __builder2.AddComponentParameter(3, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.caption));
+                __builder2.AddComponentParameter(3, "Typo", global::MudBlazor.Typo.caption);
                 __builder2.AddAttribute(4, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3) => {
                     __builder3.AddContent(5, Title);
                 }
@@ -32,15 +32,12 @@ namespace LannoZo.Mobile.Components.Components
                 if (LeftButtonOnClick.HasDelegate)
                 {
                     __builder2.OpenComponent<global::MudBlazor.MudButton>(9);
-                    __builder2.AddComponentParameter(10, "Variant", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Variant>(global::MudBlazor.Variant.Filled));
-                    __builder2.AddComponentParameter(11, "StartIcon", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(LeftButtonIcon));
-                    __builder2.AddComponentParameter(12, "Color", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Color>(LeftButtonColor));
+                    __builder2.AddComponentParameter(10, "Variant", global::MudBlazor.Variant.Filled);
+                    __builder2.AddComponentParameter(11, "StartIcon", LeftButtonIcon);
+                    __builder2.AddComponentParameter(12, "Color", LeftButtonColor);
                     // Clicks go through LeftButtonClick on the base class, not straight to
                     // LeftButtonOnClick.
-                    __builder2.AddComponentParameter(13, "OnClick", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.EventCallback<global::Microsoft.AspNetCore.Components.Web.MouseEventArgs>>(global::Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.MouseEventArgs>((object)this, (global::System.Func<global::System.Threading.Tasks.Task>)(() => this.LeftButtonClick())
-                    )
-                    )
-                    );
+                    __builder2.AddComponentParameter(13, "OnClick", global::Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, LeftButtonClick));
                     __builder2.AddAttribute(14, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3) => {
                         __builder3.AddContent(15, LeftButtonText);
                     }
@@ -55,15 +52,12 @@ namespace LannoZo.Mobile.Components.Components
                     __builder2.CloseComponent();
                     __builder2.AddMarkupContent(17, "\n            ");
                     __builder2.OpenComponent<global::MudBlazor.MudButton>(18);
-                    __builder2.AddComponentParameter(19, "Variant", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Variant>(global::MudBlazor.Variant.Filled));
-                    __builder2.AddComponentParameter(20, "StartIcon", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(RightButtonIcon));
-                    __builder2.AddComponentParameter(21, "Color", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Color>(RightButtonColor));
+                    __builder2.AddComponentParameter(19, "Variant", global::MudBlazor.Variant.Filled);
+                    __builder2.AddComponentParameter(20, "StartIcon", RightButtonIcon);
+                    __builder2.AddComponentParameter(21, "Color", RightButtonColor);
                     // Clicks go through RightButtonClick on the base class, not straight to
                     // RightButtonOnClick.
-                    __builder2.AddComponentParameter(22, "OnClick", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.EventCallback<global::Microsoft.AspNetCore.Components.Web.MouseEventArgs>>(global::Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.MouseEventArgs>((object)this, (global::System.Func<global::System.Threading.Tasks.Task>)(() => this.RightButtonClick())
-                    )
-                    )
-                    );
+                    __builder2.AddComponentParameter(22, "OnClick", global::Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, RightButtonClick));
                     __builder2.AddAttribute(23, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3) => {
                         __builder3.AddContent(24, RightButtonText);
                     }

@@ -17,16 +17,16 @@ namespace LannoZo.Mobile.Components.Components
             __builder.OpenElement(2, "div");
             __builder.AddAttribute(3, "class", "text-center");
             __builder.OpenComponent<global::MudBlazor.MudProgressCircular>(4);
-            __builder.AddComponentParameter(5, "Color", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Color>(global::MudBlazor.Color.Primary));
-            __builder.AddComponentParameter(6, "Size", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Size>(global::MudBlazor.Size.Medium));
+            __builder.AddComponentParameter(5, "Color", global::MudBlazor.Color.Primary);
+            __builder.AddComponentParameter(6, "Size", global::MudBlazor.Size.Medium);
             // Indeterminate means no progress value is needed; the spinner runs until the
             // component is removed.
-            __builder.AddComponentParameter(7, "Indeterminate", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<bool>(true));
+            __builder.AddComponentParameter(7, "Indeterminate", true);
             __builder.CloseComponent();
             __builder.AddMarkupContent(8, "\n        ");
             __builder.OpenComponent<global::MudBlazor.MudText>(9);
-            __builder.AddComponentParameter(10, "Color", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Color>(global::MudBlazor.Color.Primary));
-            __builder.AddComponentParameter(11, "Class", (object)"mt-2 fs-6 fw-semibold");
+            __builder.AddComponentParameter(10, "Color", global::MudBlazor.Color.Primary);
+            __builder.AddComponentParameter(11, "Class", "mt-2 fs-6 fw-semibold");
             __builder.AddAttribute(12, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
                 // The caption comes from the "Loading" resource key; a missing key shows the key
                 // itself.

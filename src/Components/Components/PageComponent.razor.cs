@@ -12,24 +12,24 @@ namespace LannoZo.Mobile.Components.Components
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<global::MudBlazor.MudCard>(0);
-            __builder.AddComponentParameter(1, "Class", (object)("m-0 " + RootClass));
-            __builder.AddComponentParameter(2, "Elevation", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<int>(0));
+            __builder.AddComponentParameter(1, "Class", "m-0 " + RootClass);
+            __builder.AddComponentParameter(2, "Elevation", 0);
             __builder.AddAttribute(3, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder2) => {
                 __builder2.OpenComponent<global::MudBlazor.MudCardHeader>(4);
                 // An empty or null Title hides the whole header with d-none, including the icon
                 // and ToolbarContent.
-                __builder2.AddComponentParameter(5, "Class", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(string.IsNullOrEmpty(Title) ? "d-none" : "card-header py-2 border-bottom-0"));
+                __builder2.AddComponentParameter(5, "Class", string.IsNullOrEmpty(Title) ? "d-none" : "card-header py-2 border-bottom-0");
                 __builder2.AddAttribute(6, "CardHeaderAvatar", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3) => {
                     // The avatar is rendered only when Icon is set, so a header can carry a title
                     // without an icon.
                     if (!string.IsNullOrEmpty(Icon))
                     {
                         __builder3.OpenComponent<global::MudBlazor.MudAvatar>(7);
-                        __builder3.AddComponentParameter(8, "Rounded", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<bool>(true));
-                        __builder3.AddComponentParameter(9, "Color", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Color>(global::MudBlazor.Color.Primary));
+                        __builder3.AddComponentParameter(8, "Rounded", true);
+                        __builder3.AddComponentParameter(9, "Color", global::MudBlazor.Color.Primary);
                         __builder3.AddAttribute(10, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4) => {
                             __builder4.OpenComponent<global::MudBlazor.MudIcon>(11);
-                            __builder4.AddComponentParameter(12, "Icon", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<string>(Icon));
+                            __builder4.AddComponentParameter(12, "Icon", Icon);
                             __builder4.CloseComponent();
                         }
                         ));
@@ -43,8 +43,8 @@ namespace LannoZo.Mobile.Components.Components
                     if (!string.IsNullOrEmpty(Title))
                     {
                         __builder3.OpenComponent<global::MudBlazor.MudText>(14);
-                        __builder3.AddComponentParameter(15, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.body1));
-                        __builder3.AddComponentParameter(16, "Class", (object)"fw-bolder ");
+                        __builder3.AddComponentParameter(15, "Typo", global::MudBlazor.Typo.body1);
+                        __builder3.AddComponentParameter(16, "Class", "fw-bolder ");
                         __builder3.AddAttribute(17, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4) => {
                             __builder4.AddContent(18, Title);
                         }
@@ -52,8 +52,8 @@ namespace LannoZo.Mobile.Components.Components
                         __builder3.CloseComponent();
                         __builder3.AddMarkupContent(19, "\n                ");
                         __builder3.OpenComponent<global::MudBlazor.MudText>(20);
-                        __builder3.AddComponentParameter(21, "Typo", (object)Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::MudBlazor.Typo>(global::MudBlazor.Typo.caption));
-                        __builder3.AddComponentParameter(22, "Class", (object)"fw-bold");
+                        __builder3.AddComponentParameter(21, "Typo", global::MudBlazor.Typo.caption);
+                        __builder3.AddComponentParameter(22, "Class", "fw-bold");
                         __builder3.AddAttribute(23, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder4) => {
                             __builder4.AddContent(24, SubTitle);
                         }
@@ -72,7 +72,7 @@ namespace LannoZo.Mobile.Components.Components
                 __builder2.AddMarkupContent(27, "\n\n    ");
                 __builder2.OpenComponent<global::MudBlazor.MudCardContent>(28);
                 // Body padding is fixed here; pages pass only Content and cannot change it.
-                __builder2.AddComponentParameter(29, "Class", (object)"py-4 px-3");
+                __builder2.AddComponentParameter(29, "Class", "py-4 px-3");
                 __builder2.AddAttribute(30, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3) => {
                     __builder3.AddContent(31, Content);
                 }

@@ -260,7 +260,7 @@ namespace LannoZo.Mobile.Components.Pages
             {
                 item.OpenComponent<DevExpress.Blazor.DxGrid>(91);
                 item.AddComponentParameter(92, "CssClass", "w-100");
-                item.AddComponentParameter(93, "Data", (object)Products);
+                item.AddComponentParameter(93, "Data", Products);
                 item.AddAttribute(94, "Columns", (RenderFragment)(columns =>
                 {
                     // Each call spends four sequences (n to n+3), so starts are five apart, e.g.
