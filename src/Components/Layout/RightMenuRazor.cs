@@ -31,13 +31,13 @@ namespace LannoZo.Mobile.Components.Layout
             if (firstRender == true)
             {
                 // Syncs the icon set with the current theme once the first render is done.
-                EpIcons.Statu = DarkModeService.Status;
+                EpIcons.DarkMode = DarkModeService.Status;
             }
         }
 
         protected void OnDarkModeChanged()
         {
-            EpIcons.Statu = DarkModeService.Status;
+            EpIcons.DarkMode = DarkModeService.Status;
         }
 
         #endregion

@@ -706,7 +706,7 @@ namespace LannoZo.Mobile.Components.Libraries
         /// <summary>
         /// Static, so one value is shared by every caller in the process.
         /// </summary>
-        public static bool Statu { get; set; }
+        public static bool DarkMode { get; set; }
 
         /// <summary>
         /// The dark background rect starts at (-6.3, -7.8) and is 471.8 by 472.7, so it reaches

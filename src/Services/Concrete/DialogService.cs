@@ -14,7 +14,7 @@ public class DialogService(IDialogService dialogService)
     /// <summary>
     /// Dinamik bir Blazor bileşeni açmak için kendi diyalog servisimiz
     /// </summary>
-    public async Task<(bool, object)> OpenPageDialogAsync<TPage>(string title = null,
+    public async Task<(bool Confirmed, object Data)> OpenPageDialogAsync<TPage>(string title = null,
         DialogParameters parameters = null,
         MaxWidth maxWidth = MaxWidth.Small) where TPage : BaseComponent
     {
@@ -29,9 +29,9 @@ public class DialogService(IDialogService dialogService)
             Position = DialogPosition.Center
         }).ConfigureAwait(false);
 
-        var diya = await dialog.Result;
+        var result = await dialog.Result;
 
         // The flag is true only when the dialog was not canceled. The data may still be null.
-        return (!diya.Canceled, diya.Data ?? null);
+        return (!result.Canceled, result.Data);
     }
 }

@@ -135,9 +135,9 @@ public class PickListRazor : PickListBaseComponent
             {"ProductName", product.ProductName},
         }, MaxWidth.Large);
 
-        // Item1 is true when the image dialog is confirmed, which counts as a pick of that
+        // Confirmed is true when the image dialog is confirmed, which counts as a pick of that
         // product, the same as a scan.
-        if (result.Item1)
+        if (result.Confirmed)
             await PickedAsync(barcode);
     }
 

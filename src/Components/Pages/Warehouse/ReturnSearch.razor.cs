@@ -128,9 +128,9 @@ public class ReturnSearchRazor : BasePageComponent
             {"Ids", SelectedClaims}
         }, MaxWidth.Large); 
 
-        // Item1 is true only when the reject dialog closes with Ok; a cancelled dialog keeps the
+        // Confirmed is true only when the reject dialog closes with Ok; a cancelled dialog keeps the
         // claim and selection.
-        if (result.Item1)
+        if (result.Confirmed)
         {
             Entity = new ClaimResponse();
             SelectedClaims = new List<Guid>(); 

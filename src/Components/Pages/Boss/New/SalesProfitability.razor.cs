@@ -134,15 +134,15 @@ namespace LannoZo.Mobile.Components.Pages.Boss.New
             {
                 chart.OpenComponent<DevExpress.Blazor.DxChartBarSeries<SalesProfitabilityReportDto, string, decimal>>(19);
                 chart.AddComponentParameter(20, "Name", entity.ShopName);
-                chart.AddComponentParameter(21, "ArgumentField", (Expression<Func<SalesProfitabilityReportDto, string>>)(pasi => pasi.ShopName));
-                chart.AddComponentParameter(22, "ValueField", (Expression<Func<SalesProfitabilityReportDto, decimal>>)(pasi => pasi.Profitability));
+                chart.AddComponentParameter(21, "ArgumentField", (Expression<Func<SalesProfitabilityReportDto, string>>)(x => x.ShopName));
+                chart.AddComponentParameter(22, "ValueField", (Expression<Func<SalesProfitabilityReportDto, decimal>>)(x => x.Profitability));
                 // If a shop appears in several rows, the series adds up its profit for the bar.
                 // The tooltip still shows only the first matching row.
                 chart.AddComponentParameter(23, "SummaryMethod", (Func<IEnumerable<decimal>, decimal>)Enumerable.Sum);
                 // One bar series per shop, each filtered to its own rows, so that every shop gets
                 // a separate legend entry and colour. The lambda captures the loop variable, which
                 // is safe because a C# foreach variable is fresh on each pass.
-                chart.AddComponentParameter(24, "Filter", (Expression<Func<SalesProfitabilityReportDto, bool>>)(pasi => pasi.ShopName == entity.ShopName));
+                chart.AddComponentParameter(24, "Filter", (Expression<Func<SalesProfitabilityReportDto, bool>>)(x => x.ShopName == entity.ShopName));
                 chart.CloseComponent();
             }
 
@@ -172,9 +172,9 @@ namespace LannoZo.Mobile.Components.Pages.Boss.New
                 // The series name is the shop name, so this finds the row behind the hovered bar.
                 // If two rows share a shop name, only the first one's counts and amounts are
                 // shown.
-                var s = Entities.FirstOrDefault(x => x.ShopName == context.Point.SeriesName);
+                var report = Entities.FirstOrDefault(x => x.ShopName == context.Point.SeriesName);
                 // If no row matches, the tooltip renders nothing instead of throwing.
-                if (s == null)
+                if (report == null)
                     return;
 
                 tooltip.OpenElement(40, "div");
@@ -182,11 +182,11 @@ namespace LannoZo.Mobile.Components.Pages.Boss.New
 
                 tooltip.OpenElement(42, "div");
                 tooltip.AddAttribute(43, "class", "fw-bold");
-                tooltip.AddContent(44, s.ShopName);
+                tooltip.AddContent(44, report.ShopName);
                 tooltip.CloseElement();
 
                 tooltip.OpenElement(46, "div");
-                tooltip.AddContent(47, (string)Localizer["Order_Count", s.TotalOrders.ToString("#,##0")]);
+                tooltip.AddContent(47, (string)Localizer["Order_Count", report.TotalOrders.ToString("#,##0")]);
                 tooltip.CloseElement();
 
                 tooltip.OpenComponent<MudDivider>(49);
@@ -199,7 +199,7 @@ namespace LannoZo.Mobile.Components.Pages.Boss.New
                 tooltip.AddContent(55, " :");
                 tooltip.CloseElement();
                 tooltip.AddContent(56, " ");
-                tooltip.AddContent(57, s.Amount.ToString("#,##0.00"));
+                tooltip.AddContent(57, report.Amount.ToString("#,##0.00"));
                 tooltip.AddMarkupContent(58, " ₺");
                 tooltip.CloseElement();
 
@@ -209,7 +209,7 @@ namespace LannoZo.Mobile.Components.Pages.Boss.New
                 tooltip.AddContent(63, " :");
                 tooltip.CloseElement();
                 tooltip.AddContent(64, " ");
-                tooltip.AddContent(65, s.Profitability.ToString("#,##0.00"));
+                tooltip.AddContent(65, report.Profitability.ToString("#,##0.00"));
                 tooltip.AddMarkupContent(66, " ₺");
                 tooltip.CloseElement();
 

@@ -85,12 +85,12 @@ public class SalesReportForShop : SalesReportForShopRazor
                         // same name, each summing both rows through its filter.
                         foreach (var entity in Entities)
                         {
-                            Expression<Func<SalesByPeriodReportDto, string>> argumentField = pasi => pasi.ShopName;
-                            Expression<Func<SalesByPeriodReportDto, decimal>> valueField = pasi => pasi.Amount;
+                            Expression<Func<SalesByPeriodReportDto, string>> argumentField = x => x.ShopName;
+                            Expression<Func<SalesByPeriodReportDto, decimal>> valueField = x => x.Amount;
                             // The lambda captures the foreach variable. C# gives each pass a fresh
                             // variable, so each series filters on its own shop and not on the last
                             // one.
-                            Expression<Func<SalesByPeriodReportDto, bool>> filter = pasi => pasi.ShopName == entity.ShopName;
+                            Expression<Func<SalesByPeriodReportDto, bool>> filter = x => x.ShopName == entity.ShopName;
 
                             builder5.OpenComponent<DevExpress.Blazor.DxChartBarSeries<SalesByPeriodReportDto, string, decimal>>(19);
                             // The series name must equal ShopName, because the tooltip finds its
@@ -135,21 +135,21 @@ public class SalesReportForShop : SalesReportForShopRazor
                             // When shop names repeat, only the first matching row's figures are
                             // shown. A series name with no matching row renders an empty tooltip
                             // instead of throwing.
-                            var s = Entities.FirstOrDefault(x => x.ShopName == context.Point.SeriesName);
-                            if (s == null)
+                            var report = Entities.FirstOrDefault(x => x.ShopName == context.Point.SeriesName);
+                            if (report == null)
                                 return;
 
                             builder6.OpenElement(40, "div");
                             builder6.AddAttribute(41, "style", "margin: 0.75rem");
                             builder6.OpenElement(42, "div");
                             builder6.AddAttribute(43, "class", "fw-bold");
-                            builder6.AddContent(44, s.ShopName);
+                            builder6.AddContent(44, report.ShopName);
                             builder6.CloseElement();
                             builder6.AddMarkupContent(45, "\n                                        ");
                             builder6.OpenElement(46, "div");
                             // The order count is passed to the localized "Order_Count" text
                             // already formatted. For example, 1234 becomes "1,234" under en-US.
-                            builder6.AddContent(47, Localizer["Order_Count", s.OrderCount.ToString("#,##0")].Value);
+                            builder6.AddContent(47, Localizer["Order_Count", report.OrderCount.ToString("#,##0")].Value);
                             builder6.CloseElement();
                             builder6.AddMarkupContent(48, "\n                                        ");
                             builder6.OpenComponent<MudDivider>(49);
@@ -165,7 +165,7 @@ public class SalesReportForShop : SalesReportForShopRazor
                             builder6.AddContent(55, " :");
                             builder6.CloseElement();
                             builder6.AddContent(56, " ");
-                            builder6.AddContent(57, s.Amount.ToString("#,##0.00"));
+                            builder6.AddContent(57, report.Amount.ToString("#,##0.00"));
                             builder6.AddMarkupContent(58, " ₺");
                             builder6.CloseElement();
                             builder6.AddMarkupContent(59, "\n                                        ");
@@ -175,7 +175,7 @@ public class SalesReportForShop : SalesReportForShopRazor
                             builder6.AddContent(63, " :");
                             builder6.CloseElement();
                             builder6.AddContent(64, " ");
-                            builder6.AddContent(65, s.AmountPrevious.ToString("#,##0.00"));
+                            builder6.AddContent(65, report.AmountPrevious.ToString("#,##0.00"));
                             builder6.AddMarkupContent(66, " ₺");
                             builder6.CloseElement();
                             builder6.AddMarkupContent(67, "\n                                        ");
@@ -192,7 +192,7 @@ public class SalesReportForShop : SalesReportForShopRazor
                             // received. For example, a PercentChange of 12.5 reads "% 12.50" and
                             // is not calculated here.
                             builder6.AddContent(75, "% ");
-                            builder6.AddContent(76, s.PercentChange.ToString("#,##0.00"));
+                            builder6.AddContent(76, report.PercentChange.ToString("#,##0.00"));
                             builder6.CloseElement();
                             builder6.CloseElement();
                         };
