@@ -14,7 +14,6 @@ public class ClaimService : BaseApiService, IClaimService
     {
         // The tracking number is placed into the query as given, without encoding, so characters
         // such as '&' or '#' would change the request.
-        var response = await GetAsync<ClaimResponse>($"Claims?trackingNumber={trackingNumber}", cancellationToken);
-        return response;
+        return await GetAsync<ClaimResponse>($"Claims?trackingNumber={trackingNumber}", cancellationToken);
     }
 }

@@ -32,30 +32,25 @@ public class TwoFactorAuthRazor : BasePageComponent
 
     protected override async Task OnInitializedAsync()
     {
-        LoginResponse result;
         try
         {
             var bytes = Convert.FromBase64String(WebUtility.UrlDecode(Code));
 
             var value = Encoding.UTF8.GetString(bytes);
 
-            result = value.FromJson<LoginResponse>(true) ?? new LoginResponse();
+            Entity = value.FromJson<LoginResponse>(true) ?? new LoginResponse();
         }
         catch
         {
             // A missing or unreadable code carries no two-factor code, so the page goes back to sign-in.
-            result = new LoginResponse();
+            Entity = new LoginResponse();
         }
-
-        Entity = result;
 
         if (string.IsNullOrEmpty(Entity.TwoFactorCode))
         {
             NavigationManager.NavigateTo("/login");
             return;
         }
-
-        Email = Email;
 
         await Ticks();
     }

@@ -84,7 +84,7 @@ public class Home : WarehouseHomeRazor
             // Share of finished orders, where total is count + notYetCount. With count 30 and
             // notYetCount 10 the total is 40 and the rate is 30 / 40 * 100 = 75. An empty total
             // gives 0 rather than dividing by zero.
-            double rate = total == 0 ? 0d : (double)count / (double)total * 100d;
+            double rate = total == 0 ? 0d : (double)count / total * 100d;
             // Clamps the rate to 100 so neither the bar nor the percentage text can go past full.
             // A negative notYetCount is the one way the ratio can rise above 100 here.
             rate = rate > 100d ? 100d : rate;
