@@ -1,6 +1,5 @@
 using LannoZo.Mobile.Components.Libraries;
 using MudBlazor;
-using static System.Net.Mime.MediaTypeNames;
 
 namespace LannoZo.Mobile.Components.Layout
 {

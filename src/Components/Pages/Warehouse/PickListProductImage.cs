@@ -1,8 +1,6 @@
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
-using System.Reflection.Metadata;
 using MudBlazor;
-using static MudBlazor.CategoryTypes;
 
 namespace LannoZo.Mobile.Components.Pages.Warehouse
 {
