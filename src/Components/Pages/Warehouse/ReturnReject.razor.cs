@@ -160,9 +160,9 @@ var result = await MediaPicker.Default.CapturePhotoAsync(new MediaPickerOptions
         await stream.CopyToAsync(ms);
 
         var imageBytes = ms.ToArray();
-        var base64 = $"data:{file.ContentType};base64,{Convert.ToBase64String(imageBytes)}";
+        var imageDataUrl = $"data:{file.ContentType};base64,{Convert.ToBase64String(imageBytes)}";
 
-        ImageDataUrls.Add(base64);
+        ImageDataUrls.Add(imageDataUrl);
     }
 
     protected void RemoveImage(int index)
