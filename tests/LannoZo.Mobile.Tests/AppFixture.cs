@@ -133,6 +133,12 @@ public static class AppExtensions
         return cut;
     }
 
+    /// <summary>
+    /// Presses the button whose text holds the localized text of the key.
+    /// </summary>
+    public static void Press(this IRenderedComponent<Routes> cut, string key)
+        => cut.Act(() => cut.FindAll("button").Single(x => x.TextContent.Contains(cut.Localizer()[key].Value)).Click());
+
     public static IEnumerable<string> PlayedSounds(this BunitContext context)
         => context.JSInterop.Invocations["playSound"].Select(x => (string)x.Arguments[0]!);
 

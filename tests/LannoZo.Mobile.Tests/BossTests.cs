@@ -105,7 +105,7 @@ public class BossTests(AppFixture app)
         {
             var select = cut.FindComponents<MudSelect<int?>>().Single(x => x.Instance.Label == cut.Localizer()["Marketplace"].Value);
             await cut.InvokeAsync(() => select.Instance.ValueChanged.InvokeAsync(marketplace));
-            cut.Act(() => cut.FindAll("button").Single(x => x.TextContent.Contains(cut.Localizer()["ApplyFilter"].Value)).Click());
+            cut.Press("ApplyFilter");
         }
 
         await Apply(1);

@@ -43,7 +43,7 @@ public class IdentityTests(AppFixture app)
         lock (app.Store.Gate)
             sent = app.Store.TwoFactorCodes.Values.Last().Code;
 
-        cut.Act(() => cut.FindAll("button").Single(x => x.TextContent.Contains(cut.Localizer()["Verify"].Value)).Click());
+        cut.Press("Verify");
         cut.WaitForAssertion(() => Assert.Contains(cut.Localizer()["Invalid Two Factor Code"].Value, cut.Markup), AppExtensions.Wait);
         Assert.Null(SecureStorage.Default.GetAsync("Token").Result);
 

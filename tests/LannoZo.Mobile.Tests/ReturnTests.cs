@@ -22,9 +22,6 @@ public class ReturnTests(AppFixture app)
     private static void Tick(IRenderedComponent<Components.Routes> cut, string barcode)
         => cut.Act(() => cut.FindAll(Item).Single(x => x.TextContent.Contains(barcode)).QuerySelector("input[type=checkbox]")!.Change(true));
 
-    private static void Press(IRenderedComponent<Components.Routes> cut, string key)
-        => cut.Act(() => cut.FindAll("button").Single(x => x.TextContent.Contains(cut.Localizer()[key].Value)).Click());
-
     /// <summary>
     /// Ticks one Trendyol item and opens the reject dialog, whose Create waits for a reason.
     /// </summary>
@@ -33,7 +30,7 @@ public class ReturnTests(AppFixture app)
         var cut = Search(context, Trendyol);
         cut.WaitForAssertion(() => Assert.Contains("8680000000021", cut.Markup), AppExtensions.Wait);
         Tick(cut, "8680000000021");
-        Press(cut, "Reject");
+        cut.Press("Reject");
         cut.WaitForAssertion(() => Assert.True(cut.FindComponent<ReturnReject>().FindAll("button").Single(x => x.TextContent.Contains(cut.Localizer()["Create"].Value)).HasAttribute("disabled")), AppExtensions.Wait);
         return cut;
     }
@@ -76,7 +73,7 @@ public class ReturnTests(AppFixture app)
         var before = cut.FindAll(Item).Count;
 
         Tick(cut, "8680000000011");
-        Press(cut, "Approve");
+        cut.Press("Approve");
 
         cut.WaitForAssertion(() => Assert.DoesNotContain("TY30001", cut.Markup), AppExtensions.Wait);
         cut.Act(() => cut.FindComponent<BarcodeSearch>().Find("input").Change(Trendyol));
@@ -91,7 +88,7 @@ public class ReturnTests(AppFixture app)
         var cut = OpenRejectDialog(context);
 
         await ChooseReason(cut, "TY-2");
-        Press(cut, "Create");
+        cut.Press("Create");
 
         cut.WaitForAssertion(() =>
         {
@@ -127,7 +124,7 @@ public class ReturnTests(AppFixture app)
         await using var context = app.NewContext();
         var cut = Search(context, Hepsiburada);
         cut.WaitForAssertion(() => Assert.Contains("HB40002", cut.Markup), AppExtensions.Wait);
-        Press(cut, "Reject");
+        cut.Press("Reject");
 
         cut.WaitForAssertion(() => cut.FindComponent<ReturnReject>().Find(".mud-input-control.mud-select").MouseDown(), AppExtensions.Wait);
 
